@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+namespace UseHIDSample
+{
+ public partial class HIDFWForm : Form
+ {
+  public delegate void HIDProcDelegate(byte[] buffer);
+ }
+}
