@@ -11,7 +11,6 @@ using System.IO.MemoryMappedFiles;    // memory-mapped file
 using System.Runtime.InteropServices ;
 using System.Reflection;              // for DLL.Reflect
 
-using HidUsbDeviceAccessClasses;
 
 namespace UseHIDSample
 {
