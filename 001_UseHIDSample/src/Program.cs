@@ -910,4 +910,14 @@ namespace UseHIDSample
             str33 = "";
         }
     }
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new HIDTOOLSForm());
+        }
+    }
 }
