@@ -59,6 +59,9 @@ namespace UseHIDSample
 	}	
 	protected override void OnClosing(CancelEventArgs e)
         {	                
+	    if(ThreadStop)	// Application.Exit() below closes this form again
+		return;
+	    ThreadStop=true;
 	    if(Start_Button.Enabled==false){
 		if(ThreadSuspend==true){
 		    
