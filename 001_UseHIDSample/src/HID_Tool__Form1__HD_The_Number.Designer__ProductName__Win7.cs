@@ -4554,6 +4554,7 @@ namespace UseHIDSample
             this.Controls.Add(this.MSRConfigurationPanel_GroupBox);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.KeyPreview = true;
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "HIDTOOLSForm";
             this.Text = "PrinoTo MSR Configuration Utility v3.11";
