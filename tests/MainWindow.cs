@@ -20,6 +20,12 @@ sealed class MainWindow : IDisposable
     public readonly List<string> Messages = new List<string>();
     readonly Thread ui;
 
+    static MainWindow()
+    {
+        // Each test's window has a UI thread of its own; Mono's X input method crashes on the second one.
+        Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
+    }
+
     public MainWindow(bool start = true)
     {
         var shown = new ManualResetEventSlim();
@@ -63,7 +69,7 @@ sealed class MainWindow : IDisposable
         set => On(() => { Find<ComboBox>("Language_ComboBox").SelectedIndex = value; });
     }
 
-    // Keys from the keyboard into a control: the text as typed ('\n' is Enter), or a key such as "ctrl+F4".
+    // Keys from the keyboard into a control: text as typed, or a key such as "Return" or "ctrl+F4".
     public void Type(string name, string text) => Keys(name, "type", "--delay", "20", "--", text);
     public void Press(string name, string key) => Keys(name, "key", key);
 
