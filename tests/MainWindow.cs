@@ -63,6 +63,8 @@ sealed class MainWindow : IDisposable
         if (Find<Control>(name) is RadioButton r) r.Checked = on; else Find<CheckBox>(name).Checked = on;
     });
 
+    public void Tab(string page) => On(() => { Find<TabControl>("tabControl1").SelectedTab = Find<TabPage>(page); });
+
     public int Language
     {
         get => On(() => Find<ComboBox>("Language_ComboBox").SelectedIndex);
