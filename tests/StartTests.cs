@@ -17,6 +17,7 @@ public class StartTests
             Assert.Equal("0x5678", w["label3"]);
             Assert.Equal("0311", w["label5"]);
             Assert.Equal("Device Type : MSR VID_1234 PID_5678", w["DeviceType_Label"]);
+            Assert.True(w.Get("Start_Button", c => c.Enabled));
             Assert.False(w.Get("WriteConfig_Button", c => c.Enabled));
 
             w.Click("Start_Button");
