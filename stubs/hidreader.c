@@ -133,8 +133,7 @@ BOOL ReadFile(void *handle, uint8_t *buffer, DWORD length, DWORD *read, OVERLAPP
     return queued;
 }
 
-/* Reads only the bytes its command uses: callers pass the output report
- * length with shorter arrays. */
+/* Reads only the bytes its command uses. */
 BOOL WriteFile(void *handle, const uint8_t *report, DWORD length, DWORD *written, void *overlapped)
 {
     if (handle != &device)

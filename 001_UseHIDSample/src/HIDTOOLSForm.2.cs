@@ -471,7 +471,7 @@ namespace UseHIDSample
 		MessageBox.Show("else if (countrowmod == 0)");
 		return;	    
 	    }	    
-	    byte[] outData = new byte[4];	    
+	    byte[] outData = new byte[OpenCapabilities.OutputReportByteLength];	    
 	    uint NumberOfBytesWritten = 0;		
 	    outData[0] = 0;
 	    outData[1] = 0;
@@ -550,7 +550,7 @@ namespace UseHIDSample
             }
 	    data = new ArrayList();		
 	    error_counting=0;
-	    byte[] lastpackage = new byte[9];	    
+	    byte[] lastpackage = new byte[OpenCapabilities.OutputReportByteLength];	    
 	    uint NumberOfBytesWritten2 = 0;		
 	    lastpackage[0] = 0;
 	    lastpackage[1] = 0;

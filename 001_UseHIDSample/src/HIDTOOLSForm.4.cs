@@ -371,7 +371,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 						return;
 					}
 
-					Byte[]  AttemptedReadBuffer = new Byte[4];
+					Byte[]  AttemptedReadBuffer = new Byte[OpenCapabilities.OutputReportByteLength];
 					uint    NumberOfBytesRead = 0;
 					AttemptedReadBuffer[0] = 0;
 					AttemptedReadBuffer[1] = 0;
@@ -445,7 +445,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					data = new ArrayList();
 					lastsuccess = 0;
 
-					Byte[]  lastdata = new Byte[9];
+					Byte[]  lastdata = new Byte[OpenCapabilities.OutputReportByteLength];
 					uint lastBytesWritten = 0;
 
 					

@@ -770,7 +770,7 @@ namespace UseHIDSample
 
             //--Init.
 
-            byte[] bachallenge = new byte[4];
+            byte[] bachallenge = new byte[OpenCapabilities.OutputReportByteLength];
             UInt32 NumberOfBytesWritten = 0;
             bachallenge[0] = 0x00;
             bachallenge[1] = 0x00;
@@ -864,7 +864,7 @@ namespace UseHIDSample
             }
             data = new ArrayList();
             oknumber = 0;
-            byte[] bachallenge2 = new byte[9];
+            byte[] bachallenge2 = new byte[OpenCapabilities.OutputReportByteLength];
             UInt32 NumberOfBytesWritten2 = 0;
             bachallenge2[0] = 0x00;
             bachallenge2[1] = 0x00;
