@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 // Save Config and Open Config: the window's configuration as a signed .cfg file.
@@ -97,9 +98,28 @@ public class ConfigFileTests
     }
 
     [Fact]
-    public void OpenRefusesAFileThatIsNotCfg()
+    public void SaveCancelledLeavesTheSavedFileAsItWas()
     {
-        string cfg = TempFile("saved.cfg"), txt = TempFile("saved.txt");
+        string cfg = TempFile("kept.cfg");
+        using (var w = new MainWindow())
+        {
+            w.Language = 3;
+            w.Click("SaveConfig_Button", MainWindow.FileName(cfg));
+            byte[] saved = File.ReadAllBytes(cfg);
+            w.Language = 5;
+
+            w.Click("SaveConfig_Button", dialog => ((Button)dialog.CancelButton).PerformClick(), w.Answer("OK"));
+
+            Assert.Equal("No target path for signed cfg file.", w.Messages[0]);
+            Assert.Equal(saved, File.ReadAllBytes(cfg));
+        }
+    }
+
+    [Fact]
+    public void OpenRefusesAFileThatIsNotCfgOrTooShort()
+    {
+        string cfg = TempFile("saved.cfg"), txt = TempFile("saved.txt"), tooShort = TempFile("short.cfg");
+        File.WriteAllBytes(tooShort, new byte[100]);
         using (var w = new MainWindow())
         {
             w.Language = 3;
@@ -108,8 +128,10 @@ public class ConfigFileTests
             w.Language = 5;
 
             w.Click("OpenConfig_Button", MainWindow.FileName(txt), w.Answer("OK"));
+            w.Click("OpenConfig_Button", MainWindow.FileName(tooShort), w.Answer("OK"));
 
             Assert.Equal("Fail, file should be *.cfg, please select again.", w.Messages[0]);
+            Assert.Equal("Please use signed file.", w.Messages[1]);
             Assert.Equal(5, w.Language);
         }
     }

@@ -587,26 +587,31 @@ namespace UseHIDSample
 }
 	private void openToolStripMenuItem_Click(object sender, EventArgs e)
 	{	    
-	    string FlagStatus = System.Convert.ToString(System.Convert.ToInt32(OpenData[12].ToString("X2"), 16), 2).PadLeft(4, '0');
-	    string wedgestatus = OpenData[14].ToString("X2");
-
 	    string OpenTemp = "";
 	    int footertempint=0;
 	    bool endswithenter=false;
 	    byte[] TempByteForEnd=new byte[36];
-	    FileStream fs = System.IO.File.Open(textBox2.Text, System.IO.FileMode.Open, FileAccess.ReadWrite);	    
-	    BinaryReader reader = new BinaryReader(fs);
-	    int length = Convert.ToInt32(fs.Length);
 
-	    openFileDialog1.ShowDialog();
+	    if(openFileDialog1.ShowDialog()!=DialogResult.OK)
+		return;
 	    textBox2.Text = openFileDialog1.FileName;
 	    if(textBox2.Text.Substring(textBox2.Text.Length-3,3)!="cfg")
 	    {
 		MessageBox.Show("Fail, file should be xxx.cfg, please select again.");
 		return;
 	    }	    
+	    FileStream fs = System.IO.File.Open(textBox2.Text, System.IO.FileMode.Open, FileAccess.ReadWrite);	    
+	    BinaryReader reader = new BinaryReader(fs);
+	    int length = Convert.ToInt32(fs.Length);
 	    OpenData = reader.ReadBytes(length);
 	    fs.Close();
+	    if(OpenData.Length<231)
+	    {
+		MessageBox.Show("Please use signed file.");
+		return;
+	    }
+	    string FlagStatus = System.Convert.ToString(System.Convert.ToInt32(OpenData[12].ToString("X2"), 16) & 0x0F, 2).PadLeft(4, '0');
+	    string wedgestatus = OpenData[14].ToString("X2");
 	    Track1_Enable_CheckBox.Checked=false;
 	    Track2_Enable_CheckBox.Checked=false;
 	    Track3_Enable_CheckBox.Checked=false;	    

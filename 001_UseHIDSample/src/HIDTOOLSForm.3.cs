@@ -299,6 +299,8 @@ namespace UseHIDSample
                 DataWriter.Flush();
                 DataWriter.Close();
             }
+            else
+                saveFileDialog1.FileName = "";
 
             textBox3.Text = saveFileDialog1.FileName;
             if (textBox3.Text == "")

@@ -71,7 +71,10 @@ namespace UseHIDSample
             openFileDialog1.FilterIndex = 1;
             openFileDialog1.RestoreDirectory = true;
             openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                openFileDialog1.FileName = "";
+            }
 
             textBox2.Text = openFileDialog1.FileName;
             if (textBox2.Text.Length < 3)
@@ -92,13 +95,19 @@ namespace UseHIDSample
             }
             catch
             {
+                MessageBox.Show("Fail, file can not be opened.");
+                return;
+            }
+            if (OpenData.Length < 380)
+            {
+                MessageBox.Show("Please use signed file.");
                 return;
             }
             //binary 
             Track1_Enable_CheckBox.Checked = false;
             Track2_Enable_CheckBox.Checked = false;
             Track3_Enable_CheckBox.Checked = false;
-            string A = Convert.ToString(Convert.ToInt32(OpenData[12].ToString("X2"), 16), 2).PadLeft(4,'0');
+            string A = Convert.ToString(Convert.ToInt32(OpenData[12].ToString("X2"), 16) & 0x0F, 2).PadLeft(4,'0');
             if (A.Substring(3, 1) == "0") //MSR Decode Track1?Disable/Enable
             {
                 Track1_Enable_CheckBox.Checked = true;

@@ -568,6 +568,10 @@ namespace UseHIDSample
                 inifile.Flush();
                 inifile.Close();
             }
+            else
+            {
+                saveFileDialog1.FileName = "";
+            }
 
             textBox3.Text = saveFileDialog1.FileName;
             if (textBox3.Text == "")
@@ -588,6 +592,7 @@ namespace UseHIDSample
             }
             catch
             {
+                label229.Text = "Config was not saved.";
             }
         }
 

@@ -103,7 +103,7 @@ namespace UseHIDSample
                             Track1_Enable_CheckBox.Checked = false;
                             Track2_Enable_CheckBox.Checked = false;
                             Track3_Enable_CheckBox.Checked = false;
-                            string Bt = Convert.ToString(Convert.ToInt32(uwr[i].ToString("X2"), 16), 2).PadLeft(4, '0');
+                            string Bt = Convert.ToString(Convert.ToInt32(uwr[i].ToString("X2"), 16) & 0x0F, 2).PadLeft(4, '0');
                             if (Bt.Substring(3, 1) == "0")
                                 Track1_Enable_CheckBox.Checked = true;
                             if (Bt.Substring(2, 1) == "0")
