@@ -1,3 +1,7 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using UseHIDSample;
 using Xunit;
 
 // Start, Write Config, Read Config and Default against the stand-in reader.
@@ -79,6 +83,37 @@ public class ReaderJobTests
 
             w.ReadConfig();
             Assert.Equal("N1", w["Track2_Header_TextBox2"]);
+        }
+    }
+
+    [Fact]
+    public void WriteConfigThatFailsSaysSoAndTheNextWriteSendsEachRowOnce()
+    {
+        using (var w = new MainWindow())
+        {
+            FieldInfo handle = typeof(HIDTOOLSForm).GetField("OpenHIDHandle", BindingFlags.NonPublic | BindingFlags.Instance);
+            object reader = handle.GetValue(w.Form);
+            handle.SetValue(w.Form, new IntPtr(-1));   // the reader is gone
+            w.Click("WriteConfig_Button", w.Answer("Yes"));
+            Assert.Equal("Config was not written to MSR.", w["label229"]);
+
+            handle.SetValue(w.Form, reader);
+            w.Click("WriteConfig_Button", w.Answer("Yes"));
+            Assert.Equal("Config was written to MSR.", w["label229"]);
+            Assert.Equal(1 + 5 + 1, w.Get("listBox4", c => ((ListBox)c).Items.Count));   // start, five rows, checksum
+        }
+    }
+
+    [Fact]
+    public void AnInputReportWithFewStatusBitsIsTaken()
+    {
+        using (var w = new MainWindow())
+        {
+            w.Click("WriteConfig_Button", w.Answer("Yes"));
+            w.ReadConfig();
+            // Byte 2 of an input report, the reader's status bits, with bit 0 alone set.
+            var show = (Delegate)typeof(HIDTOOLSForm).GetField("ShowData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.Form);
+            w.Form.Invoke(show, new object[] { new byte[] { 0, 0x20, 0x01, 0, 0, 0, 0, 0 } });
         }
     }
 

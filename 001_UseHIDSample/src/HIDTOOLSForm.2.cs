@@ -482,7 +482,10 @@ namespace UseHIDSample
 	    if(writeerror==true)
 	    {}	
 	    else
-		return;	    
+	    {
+		data = new ArrayList();
+		return;
+	    }
 	    writedata="";
 	    for (int m=0;m<outData.Length;m++)
 	    {	
@@ -548,6 +551,8 @@ namespace UseHIDSample
 		if(writeerror==false)
 		    error_counting++;
             }
+	    if(error_counting!=0)
+		MessageBox.Show("Config was not written to MSR.");
 	    data = new ArrayList();		
 	    error_counting=0;
 	    byte[] lastpackage = new byte[OpenCapabilities.OutputReportByteLength];	    

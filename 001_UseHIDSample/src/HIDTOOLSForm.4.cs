@@ -379,7 +379,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					AttemptedReadBuffer[3] = 1;
 					bool success = new bool();
 					success = UseHID.WriteFile(OpenHIDHandle, AttemptedReadBuffer, OpenCapabilities.OutputReportByteLength, out NumberOfBytesRead, IntPtr.Zero);
-					if (success == false) { return; }
+					if (success == false) { data = new ArrayList(); return; }
 
 					string commandstringtest = "";
 					for(int i=0;i<AttemptedReadBuffer.Length;i++)
@@ -442,6 +442,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 						if (success2 != false) { lastsuccess++; }
 					}
 
+					if (lastsuccess != data.Count) { MessageBox.Show("Config was not written to MSR."); }
 					data = new ArrayList();
 					lastsuccess = 0;
 

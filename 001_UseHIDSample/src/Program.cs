@@ -785,6 +785,8 @@ namespace UseHIDSample
 
             if (!bres1)
             {
+                data = new ArrayList();
+                label229.Text = "Config was not written to MSR.";
                 return;
             }
 
@@ -862,6 +864,10 @@ namespace UseHIDSample
                 }
 
             }
+            if (oknumber != data.Count)
+            {
+                label229.Text = "Config was not written to MSR.";
+            }
             data = new ArrayList();
             oknumber = 0;
             byte[] bachallenge2 = new byte[OpenCapabilities.OutputReportByteLength];
@@ -881,6 +887,10 @@ namespace UseHIDSample
                                              OpenCapabilities.OutputReportByteLength,
                                              out NumberOfBytesWritten2,
                                              IntPtr.Zero);
+            if (!bres2)
+            {
+                label229.Text = "Config was not written to MSR.";
+            }
 
             
             str33 = "";
