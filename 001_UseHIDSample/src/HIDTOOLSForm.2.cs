@@ -81,14 +81,14 @@ namespace UseHIDSample
         {			
 	    listBox4.Items.Clear();
 	    byte[] outputdata=new byte[1024];	    
-	    int HeaderTrailerStatus=0;
+	    int trackdisable=0;
 	    if(Track1_Enable_CheckBox.Checked==false)
-		HeaderTrailerStatus++;
+		trackdisable++;
 	    if(Track2_Enable_CheckBox.Checked==false)
-		HeaderTrailerStatus+=2;
+		trackdisable+=2;
 	    if(Track3_Enable_CheckBox.Checked==false)
-		HeaderTrailerStatus+=4;
-	    outputdata[0] = System.Convert.ToByte(HeaderTrailerStatus.ToString(), 16);
+		trackdisable+=4;
+	    outputdata[0] = System.Convert.ToByte(trackdisable.ToString(), 16);
 	    if(Language_ComboBox.SelectedIndex==0)
 		outputdata[1] = 0;
 	    else if(Language_ComboBox.SelectedIndex==1)
@@ -213,30 +213,30 @@ namespace UseHIDSample
 	    if(mod!=0)
 		mod=mod+4;
 	    byte[] newdata = new byte[(outputdata.Length/255)*259 + 8 + mod + 3];
-	    byte hdrstatus1 = System.Convert.ToByte(label3.Text.Substring(2, 1), 16);
-	    byte hdrstatus2 = System.Convert.ToByte(label3.Text.Substring(3, 1), 16);
-	    byte hdrstatus3 = System.Convert.ToByte(label3.Text.Substring(4, 1), 16);
-	    byte hdrstatus4 = System.Convert.ToByte(label3.Text.Substring(5, 1), 16);
+	    byte pid1 = System.Convert.ToByte(label3.Text.Substring(2, 1), 16);
+	    byte pid2 = System.Convert.ToByte(label3.Text.Substring(3, 1), 16);
+	    byte pid3 = System.Convert.ToByte(label3.Text.Substring(4, 1), 16);
+	    byte pid4 = System.Convert.ToByte(label3.Text.Substring(5, 1), 16);
 	    
-	    hdrstatus1 = (byte)(hdrstatus1 | 0x30);
-	    hdrstatus2 = (byte)(hdrstatus2 | 0x30);
-	    hdrstatus3 = (byte)(hdrstatus3 | 0x30);
-	    hdrstatus4 = (byte)(hdrstatus4 | 0x30);
-	    byte hdrstatus5 = System.Convert.ToByte(label5.Text.Substring(0, 1), 16);
-	    byte hdrstatus6 = System.Convert.ToByte(label5.Text.Substring(1, 1), 16);
-	    byte hdrstatus7 = System.Convert.ToByte(label5.Text.Substring(2, 1), 16);
-	    byte hdrstatus8 = System.Convert.ToByte(label5.Text.Substring(3, 1), 16);
+	    pid1 = (byte)(pid1 | 0x30);
+	    pid2 = (byte)(pid2 | 0x30);
+	    pid3 = (byte)(pid3 | 0x30);
+	    pid4 = (byte)(pid4 | 0x30);
+	    byte fwversion1 = System.Convert.ToByte(label5.Text.Substring(0, 1), 16);
+	    byte fwversion2 = System.Convert.ToByte(label5.Text.Substring(1, 1), 16);
+	    byte fwversion3 = System.Convert.ToByte(label5.Text.Substring(2, 1), 16);
+	    byte fwversion4 = System.Convert.ToByte(label5.Text.Substring(3, 1), 16);
 	    
-	    hdrstatus5 = (byte)(hdrstatus5 | 0x30);
-	    hdrstatus6 = (byte)(hdrstatus6 | 0x30);
+	    fwversion1 = (byte)(fwversion1 | 0x30);
+	    fwversion2 = (byte)(fwversion2 | 0x30);
 
-	    if(hdrstatus7>0x09)
-		hdrstatus7=(byte)(hdrstatus7 + 0x07);
-	    if(hdrstatus8>0x09)
-		hdrstatus8=(byte)(hdrstatus8 + 0x07);
-	    hdrstatus7=(byte)(hdrstatus7 + 0x30);
-	    hdrstatus8=(byte)(hdrstatus8 + 0x30);
-	    byte PP=0;
+	    if(fwversion3>0x09)
+		fwversion3=(byte)(fwversion3 + 0x07);
+	    if(fwversion4>0x09)
+		fwversion4=(byte)(fwversion4 + 0x07);
+	    fwversion3=(byte)(fwversion3 + 0x30);
+	    fwversion4=(byte)(fwversion4 + 0x30);
+	    byte filenum=0;
 	    string strHexadecimal = alldatachecksum.ToString("X2");
 	    if(strHexadecimal.Length==1)
 		strHexadecimal="000"+strHexadecimal;
@@ -244,16 +244,16 @@ namespace UseHIDSample
 		strHexadecimal="00"+strHexadecimal;
 	    else if(strHexadecimal.Length==3)
 		strHexadecimal="0"+strHexadecimal;
-	    byte QQ = System.Convert.ToByte(strHexadecimal.Substring(strHexadecimal.Length - 4, 2), 16);
-	    byte RR = System.Convert.ToByte(strHexadecimal.Substring(strHexadecimal.Length - 2, 2), 16);
+	    byte checksum1 = System.Convert.ToByte(strHexadecimal.Substring(strHexadecimal.Length - 4, 2), 16);
+	    byte checksum2 = System.Convert.ToByte(strHexadecimal.Substring(strHexadecimal.Length - 2, 2), 16);
 	    alldatachecksum=0;
 	    if(mod==0)
 	    {		
 		byte[] newdata2 = new byte[(outputdata.Length/255)*259 + 8 + mod + 3];
-		newdata2[0]=hdrstatus1;
-		newdata2[1]=hdrstatus2;
-		newdata2[2]=hdrstatus3;
-		newdata2[3]=hdrstatus4;
+		newdata2[0]=pid1;
+		newdata2[1]=pid2;
+		newdata2[2]=pid3;
+		newdata2[3]=pid4;
 		newdata2[4]=0x30;
 		newdata2[5]=0x30;
 		newdata2[6]=0x30;
@@ -263,9 +263,9 @@ namespace UseHIDSample
 		newdata2[9]=0x10;
 		newdata2[10]=0x00;
 		newdata2[11]=0x00;
-		newdata2[newdata2.Length-3]=PP;
-		newdata2[newdata2.Length-2]=QQ;
-		newdata2[newdata2.Length-1]=RR;		
+		newdata2[newdata2.Length-3]=filenum;
+		newdata2[newdata2.Length-2]=checksum1;
+		newdata2[newdata2.Length-1]=checksum2;		
 		int m=0;
 		for (int n = 0; n < outputdata.Length; n++)
 		{
@@ -302,10 +302,10 @@ namespace UseHIDSample
 	    else if (mod!=0)
 	    {
 		byte[] newdata2 = new byte[(outputdata.Length/255)*259 + 8 + mod + 3];
-		newdata2[0]=hdrstatus1;
-		newdata2[1]=hdrstatus2;
-		newdata2[2]=hdrstatus3;
-		newdata2[3]=hdrstatus4;
+		newdata2[0]=pid1;
+		newdata2[1]=pid2;
+		newdata2[2]=pid3;
+		newdata2[3]=pid4;
 		newdata2[4]=0x30;
 		newdata2[5]=0x30;
 		newdata2[6]=0x30;
@@ -315,9 +315,9 @@ namespace UseHIDSample
 		newdata2[9]=0x10;
 		newdata2[10]=0x00;
 		newdata2[11]=0x00;
-		newdata2[newdata2.Length-3]=PP;
-		newdata2[newdata2.Length-2]=QQ;
-		newdata2[newdata2.Length-1]=RR;		
+		newdata2[newdata2.Length-3]=filenum;
+		newdata2[newdata2.Length-2]=checksum1;
+		newdata2[newdata2.Length-1]=checksum2;		
 		int m=0;		
 		for (int n = 0; n < outputdata.Length; n++)
 		{

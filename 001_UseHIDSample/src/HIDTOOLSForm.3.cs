@@ -9,14 +9,14 @@ namespace UseHIDSample
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             byte[] Content = new byte[1024];
-            int offset = 0;
+            int trackdisable = 0;
             if (Track1_Enable_CheckBox.Checked == false)
-                offset = offset + 1;
+                trackdisable = trackdisable + 1;
             if (Track2_Enable_CheckBox.Checked == false)
-                offset = offset + 2;
+                trackdisable = trackdisable + 2;
             if (Track3_Enable_CheckBox.Checked == false)
-                offset = offset + 4;
-            Content[0] = Convert.ToByte(offset.ToString(), 16);
+                trackdisable = trackdisable + 4;
+            Content[0] = Convert.ToByte(trackdisable.ToString(), 16);
 
             if (Language_ComboBox.SelectedIndex == 0)
                 Content[1] = (byte)0x00;
@@ -121,37 +121,37 @@ namespace UseHIDSample
             {
                 number += 4;
             }
-            byte[] Outpath = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
-            byte PartATemp1, PartATemp2, PartATemp3, PartATemp4, PartATemp5, PartATemp6, PartATemp7, PartATemp8, PartATemp9, PartATemp10, PartATemp11;
-            PartATemp1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
-            PartATemp2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
-            PartATemp3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
-            PartATemp4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
+            byte[] SignedData = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
+            byte pid1, pid2, pid3, pid4, fwversion1, fwversion2, fwversion3, fwversion4, filenum, checksum1, checksum2;
+            pid1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
+            pid2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
+            pid3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
+            pid4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
 
-            PartATemp1 |= 0x30;
-            PartATemp2 |= 0x30;
-            PartATemp3 |= 0x30;
-            PartATemp4 |= 0x30;
+            pid1 |= 0x30;
+            pid2 |= 0x30;
+            pid3 |= 0x30;
+            pid4 |= 0x30;
 
 
-            PartATemp5 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
-            PartATemp6 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
-            PartATemp7 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
-            PartATemp8 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
+            fwversion1 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
+            fwversion2 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
+            fwversion3 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
+            fwversion4 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
 
-            PartATemp5 |= 0x30;
-            PartATemp6 |= 0x30;
-            if (PartATemp7 > 0x9)
+            fwversion1 |= 0x30;
+            fwversion2 |= 0x30;
+            if (fwversion3 > 0x9)
             {
-                PartATemp7 += 0x07;
+                fwversion3 += 0x07;
             }
-            if (PartATemp8 > 0x9)
+            if (fwversion4 > 0x9)
             {
-                PartATemp8 += 0x07;
+                fwversion4 += 0x07;
             }
-            PartATemp7 += 0x30;
-            PartATemp8 += 0x30;
-            PartATemp9 = 0x00;
+            fwversion3 += 0x30;
+            fwversion4 += 0x30;
+            filenum = 0x00;
             string temp;
             temp = alldatachecksum.ToString("X2");
             if (temp.Length == 1)
@@ -161,62 +161,62 @@ namespace UseHIDSample
             else if (temp.Length == 3)
                 temp = "0" + temp;
 
-            PartATemp10 = Convert.ToByte(temp.Substring(temp.Length - 4, 2), 16);
-            PartATemp11 = Convert.ToByte(temp.Substring(temp.Length - 2, 2), 16);
+            checksum1 = Convert.ToByte(temp.Substring(temp.Length - 4, 2), 16);
+            checksum2 = Convert.ToByte(temp.Substring(temp.Length - 2, 2), 16);
             alldatachecksum = 0;//clear checksum
             int k;
             if (number == 0)
             {
-                byte[] TempOutPath = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
-                TempOutPath[0] = PartATemp1;
-                TempOutPath[1] = PartATemp2;
-                TempOutPath[2] = PartATemp3;
-                TempOutPath[3] = PartATemp4;
-                TempOutPath[4] = (byte)0x30;
-                TempOutPath[5] = (byte)0x30;
-                TempOutPath[6] = (byte)0x30;
-                TempOutPath[7] = (byte)0x30;
-                TempOutPath[8] = 0xff;
-                TempOutPath[9] = 0x10;
-                TempOutPath[10] = (byte)0x00;
-                TempOutPath[11] = (byte)0x00;
-                TempOutPath[TempOutPath.Length - 3] = PartATemp9;
-                TempOutPath[TempOutPath.Length - 2] = PartATemp10;
-                TempOutPath[TempOutPath.Length - 1] = PartATemp11;
+                byte[] TempSignedData = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
+                TempSignedData[0] = pid1;
+                TempSignedData[1] = pid2;
+                TempSignedData[2] = pid3;
+                TempSignedData[3] = pid4;
+                TempSignedData[4] = (byte)0x30;
+                TempSignedData[5] = (byte)0x30;
+                TempSignedData[6] = (byte)0x30;
+                TempSignedData[7] = (byte)0x30;
+                TempSignedData[8] = 0xff;
+                TempSignedData[9] = 0x10;
+                TempSignedData[10] = (byte)0x00;
+                TempSignedData[11] = (byte)0x00;
+                TempSignedData[TempSignedData.Length - 3] = filenum;
+                TempSignedData[TempSignedData.Length - 2] = checksum1;
+                TempSignedData[TempSignedData.Length - 1] = checksum2;
                 
                 int tempcnt = 0;
                 for (k = 0; k < Content.Length; k++)
                 {
                     if (k < 255)
                     {
-                        TempOutPath[tempcnt + 12] = Content[k];
+                        TempSignedData[tempcnt + 12] = Content[k];
                         tempcnt++;
                     }
                     else
                     {
                         if (k % 255 == 0)
                         {
-                            TempOutPath[tempcnt + 12] = 0xff;
+                            TempSignedData[tempcnt + 12] = 0xff;
                             tempcnt++;
-                            TempOutPath[tempcnt + 12] = 0x10;
+                            TempSignedData[tempcnt + 12] = 0x10;
                             tempcnt++;
-                            TempOutPath[tempcnt + 12] = 0x00;
+                            TempSignedData[tempcnt + 12] = 0x00;
                             tempcnt++;
-                            TempOutPath[tempcnt + 12] = Convert.ToByte((k / 255).ToString("X2"), 16);
+                            TempSignedData[tempcnt + 12] = Convert.ToByte((k / 255).ToString("X2"), 16);
                             tempcnt++;
-                            TempOutPath[tempcnt + 12] = Content[k];
+                            TempSignedData[tempcnt + 12] = Content[k];
                             tempcnt++;
                         }
                         else
                         {
-                            TempOutPath[tempcnt + 12] = Content[k];
+                            TempSignedData[tempcnt + 12] = Content[k];
                             tempcnt++;
                         }
                     }
                 }
 
                 tempcnt = 0;
-                Outpath = TempOutPath;
+                SignedData = TempSignedData;
             }
             else
             {
@@ -224,29 +224,29 @@ namespace UseHIDSample
                 {
                     #region
                     #region
-                    byte[] TempOutPath = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
-                    TempOutPath[0] = PartATemp1;
-                    TempOutPath[1] = PartATemp2;
-                    TempOutPath[2] = PartATemp3;
-                    TempOutPath[3] = PartATemp4;
-                    TempOutPath[4] = (byte)0X30;
-                    TempOutPath[5] = (byte)0x30;
-                    TempOutPath[6] = (byte)0x30;
-                    TempOutPath[7] = (byte)0x30;
-                    TempOutPath[8] = 0xff;
-                    TempOutPath[9] = 0x10;
-                    TempOutPath[10] = (byte)0x00;
-                    TempOutPath[11] = (byte)0x00;
-                    TempOutPath[TempOutPath.Length - 3] = PartATemp9;
-                    TempOutPath[TempOutPath.Length - 2] = PartATemp10;
-                    TempOutPath[TempOutPath.Length - 1] = PartATemp11;
+                    byte[] TempSignedData = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
+                    TempSignedData[0] = pid1;
+                    TempSignedData[1] = pid2;
+                    TempSignedData[2] = pid3;
+                    TempSignedData[3] = pid4;
+                    TempSignedData[4] = (byte)0X30;
+                    TempSignedData[5] = (byte)0x30;
+                    TempSignedData[6] = (byte)0x30;
+                    TempSignedData[7] = (byte)0x30;
+                    TempSignedData[8] = 0xff;
+                    TempSignedData[9] = 0x10;
+                    TempSignedData[10] = (byte)0x00;
+                    TempSignedData[11] = (byte)0x00;
+                    TempSignedData[TempSignedData.Length - 3] = filenum;
+                    TempSignedData[TempSignedData.Length - 2] = checksum1;
+                    TempSignedData[TempSignedData.Length - 1] = checksum2;
                     
                     int tempcnt = 0;
                     for (k = 0; k < Content.Length; k++)
                     {
                         if (k < 255)
                         {
-                            TempOutPath[tempcnt + 12] = Content[k];
+                            TempSignedData[tempcnt + 12] = Content[k];
                             tempcnt++;
                         }
                         else
@@ -255,32 +255,32 @@ namespace UseHIDSample
                             {
                                 if ((k + 1) / 255 == Content.Length / 255)
                                 {
-                                    TempOutPath[tempcnt + 12] = Convert.ToByte((number - 4).ToString("X2"), 16);
+                                    TempSignedData[tempcnt + 12] = Convert.ToByte((number - 4).ToString("X2"), 16);
                                     tempcnt++;
                                 }
                                 else
                                 {
-                                    TempOutPath[tempcnt + 12] = 0xff;
+                                    TempSignedData[tempcnt + 12] = 0xff;
                                     tempcnt++;
 
                                 }
-                                TempOutPath[tempcnt + 12] = 0x10;
+                                TempSignedData[tempcnt + 12] = 0x10;
                                 tempcnt++;
-                                TempOutPath[tempcnt + 12] = 0x00;
+                                TempSignedData[tempcnt + 12] = 0x00;
                                 tempcnt++;
-                                TempOutPath[tempcnt + 12] = Convert.ToByte((k / 255).ToString("X2"), 16);
+                                TempSignedData[tempcnt + 12] = Convert.ToByte((k / 255).ToString("X2"), 16);
                                 tempcnt++;
-                                TempOutPath[tempcnt + 12] = Content[k];
+                                TempSignedData[tempcnt + 12] = Content[k];
                                 tempcnt++;
                             }
                             else
                             {
-                                TempOutPath[tempcnt + 12] = Content[k];
+                                TempSignedData[tempcnt + 12] = Content[k];
                                 tempcnt++;
                             }
                         }
                     }
-                    Outpath = TempOutPath;
+                    SignedData = TempSignedData;
                     #endregion
                 }
                 #endregion
@@ -312,7 +312,7 @@ namespace UseHIDSample
                 FileStream fstream = System.IO.File.Open(textBox3.Text, FileMode.Open, FileAccess.ReadWrite);
                 BinaryWriter binWriter = new BinaryWriter(fstream);
 
-                binWriter.Write(Outpath);
+                binWriter.Write(SignedData);
                 binWriter.Close();
                 fstream.Close();
             }
@@ -322,7 +322,7 @@ namespace UseHIDSample
         private void button4_Click(object sender, EventArgs e)
         {
             NeedToReadHeaderAndTrailer_Flag = true;
-            ShoeCDATAFlag = true;
+            ShowCDATAFlag = true;
             Boolean Success;
             UInt32 aoBytesSent = 0;
             string solotime = String.Empty;
@@ -366,7 +366,7 @@ namespace UseHIDSample
         private void readToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NeedToReadHeaderAndTrailer_Flag = true;
-            ShoeCDATAFlag = true;
+            ShowCDATAFlag = true;
             Boolean Success;
             UInt32 aoBytesSent = 0;
             string solotime = String.Empty;

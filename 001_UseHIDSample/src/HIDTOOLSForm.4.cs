@@ -100,40 +100,40 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 				byte[] bytesdata = new byte[(data1.Length / 255)*259+8+datalast+3];
 
 
-				var byte1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
-				var byte2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
-				var byte3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
-				var byte4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
-				byte1 = (byte)(byte1|0x30);
-				byte2 = (byte)(byte2|0x30);
-				byte3 = (byte)(byte3|0x30);
-				byte4 = (byte)(byte4|0x30);
+				var pid1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
+				var pid2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
+				var pid3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
+				var pid4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
+				pid1 = (byte)(pid1|0x30);
+				pid2 = (byte)(pid2|0x30);
+				pid3 = (byte)(pid3|0x30);
+				pid4 = (byte)(pid4|0x30);
 
-				var byte5 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
-				var byte6 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
-				var byte7 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
-				var byte8 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
-				byte5 = (byte)(byte5|0x30);
-				byte6 = (byte)(byte6|0x30);
-				if(byte7 <= 0x09) {byte7 = (byte)(byte7);} else { byte7 = (byte)(byte7 + 7); }
-				if(byte8 <= 0x09) {byte8 = (byte)(byte8);} else { byte8 = (byte)(byte8 + 7); }
-				byte7 = (byte)(byte7+0x30);
-				byte8 = (byte)(byte8+0x30);
+				var fwversion1 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
+				var fwversion2 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
+				var fwversion3 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
+				var fwversion4 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
+				fwversion1 = (byte)(fwversion1|0x30);
+				fwversion2 = (byte)(fwversion2|0x30);
+				if(fwversion3 <= 0x09) {fwversion3 = (byte)(fwversion3);} else { fwversion3 = (byte)(fwversion3 + 7); }
+				if(fwversion4 <= 0x09) {fwversion4 = (byte)(fwversion4);} else { fwversion4 = (byte)(fwversion4 + 7); }
+				fwversion3 = (byte)(fwversion3+0x30);
+				fwversion4 = (byte)(fwversion4+0x30);
 
-				byte checksumtemp1 = 0;
+				byte filenum = 0;
 				string alldatachecksumtostring = alldatachecksum.ToString("X2");
 				if(alldatachecksumtostring.Length == 1) { alldatachecksumtostring = "000"+alldatachecksumtostring; } else if (alldatachecksumtostring.Length == 2) { alldatachecksumtostring = "00"+alldatachecksumtostring; } else if (alldatachecksumtostring.Length == 3) { alldatachecksumtostring = "0"+alldatachecksumtostring; }
-				byte checksumtemp2 = Convert.ToByte(alldatachecksumtostring.Substring((alldatachecksumtostring.Length-4), 2), 16);
-				byte checksumtemp3 = Convert.ToByte(alldatachecksumtostring.Substring((alldatachecksumtostring.Length-2), 2), 16);
+				byte checksum1 = Convert.ToByte(alldatachecksumtostring.Substring((alldatachecksumtostring.Length-4), 2), 16);
+				byte checksum2 = Convert.ToByte(alldatachecksumtostring.Substring((alldatachecksumtostring.Length-2), 2), 16);
 				alldatachecksum = 0;
 
 				if(datalast == 0)
 				{
 					byte[] buffers = new byte[(data1.Length / 255)*259+8+datalast+3];
-					buffers[0] = byte1;
-					buffers[1] = byte2;
-					buffers[2] = byte3;
-					buffers[3] = byte4;
+					buffers[0] = pid1;
+					buffers[1] = pid2;
+					buffers[2] = pid3;
+					buffers[3] = pid4;
 					buffers[4] = 0x30;
 					buffers[5] = 0x30;
 					buffers[6] = 0x30;
@@ -142,9 +142,9 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					buffers[9] = 0x10;
 					buffers[10] = 0x00;
 					buffers[11] = 0x00;
-					buffers[buffers.Length-3] = checksumtemp1;
-					buffers[buffers.Length-2] = checksumtemp2;
-					buffers[buffers.Length-1] = checksumtemp3;
+					buffers[buffers.Length-3] = filenum;
+					buffers[buffers.Length-2] = checksum1;
+					buffers[buffers.Length-1] = checksum2;
 					int j = 0;    
 
 					for (int i = 0; i < data1.Length; i++)
@@ -187,10 +187,10 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 				else if(datalast != 0)
 				{
 					byte[] buffers = new byte[(data1.Length / 255)*259+8+datalast+3];
-					buffers[0] = byte1;
-					buffers[1] = byte2;
-					buffers[2] = byte3;
-					buffers[3] = byte4;
+					buffers[0] = pid1;
+					buffers[1] = pid2;
+					buffers[2] = pid3;
+					buffers[3] = pid4;
 					buffers[4] = 0x30;
 					buffers[5] = 0x30;
 					buffers[6] = 0x30;
@@ -199,9 +199,9 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					buffers[9] = 0x10;
 					buffers[10] = 0x00;
 					buffers[11] = 0x00;
-					buffers[buffers.Length-3] = checksumtemp1;
-					buffers[buffers.Length-2] = checksumtemp2;
-					buffers[buffers.Length-1] = checksumtemp3;
+					buffers[buffers.Length-3] = filenum;
+					buffers[buffers.Length-2] = checksum1;
+					buffers[buffers.Length-1] = checksum2;
 					int j = 0;    
 
 					for (int i = 0; i < data1.Length; i++)
@@ -269,12 +269,12 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 				}
 				else
 				{
-					int datathird=0;
+					int totalMod=0;
 					if((OpenData.Length - 8 - 3)%259 != 0)
-					{ datathird= (((OpenData.Length - 8 - 3)/259)*4) + 4;}
+					{ totalMod= (((OpenData.Length - 8 - 3)/259)*4) + 4;}
 					else if((OpenData.Length - 8 - 3)%259 == 0)
-					{ datathird= (((OpenData.Length - 8 - 3)/259)*4);}
-					byte[] buffers = new byte[OpenData.Length - 8 - 3 - datathird];
+					{ totalMod= (((OpenData.Length - 8 - 3)/259)*4);}
+					byte[] buffers = new byte[OpenData.Length - 8 - 3 - totalMod];
 					int lastbufferpoint = 0;
 
 					int nextdataflag = 0;
@@ -325,7 +325,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					int countrowmod = buffers.Length % 255;
 
 					int countrow = 0;
-					string dataaa = "";
+					string writedata = "";
 
 					if (countrowmod != 0)
 					{
@@ -333,30 +333,30 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 
 						for (int i = 0; i < buffers.Length- countrowmod; i++)
 						{ 
-							dataaa+=buffers[i].ToString("X2");
+							writedata+=buffers[i].ToString("X2");
 
 							if ((i+1)%255 == 0)
 							{
-								dataaa = "01050200FF1000" + ((i+1)/255 - 1).ToString("X2") + dataaa;
-								data.Add(dataaa);
-								dataaa = "";
+								writedata = "01050200FF1000" + ((i+1)/255 - 1).ToString("X2") + writedata;
+								data.Add(writedata);
+								writedata = "";
 							}
 						}
 
 						for (int i = (buffers.Length - countrowmod); i < buffers.Length; i++)
 						{ 
-							dataaa+=buffers[i].ToString("X2");
+							writedata+=buffers[i].ToString("X2");
 
 							if (i == buffers.Length - 1)
 							{
-								dataaa = "00" + (countrowmod+6).ToString("X2") + "0200" + (countrowmod).ToString("X2") + "1000" + ((i+1)/255).ToString("X2") + dataaa;
+								writedata = "00" + (countrowmod+6).ToString("X2") + "0200" + (countrowmod).ToString("X2") + "1000" + ((i+1)/255).ToString("X2") + writedata;
 
 								for (int j = 0; j < 255-countrowmod; j++)
 								{
-									dataaa+="00";
+									writedata+="00";
 								}
-								data.Add(dataaa);
-								dataaa = "";
+								data.Add(writedata);
+								writedata = "";
 							}
 						}
 
@@ -371,20 +371,20 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 						return;
 					}
 
-					Byte[]  AttemptedReadBuffer = new Byte[OpenCapabilities.OutputReportByteLength];
-					uint    NumberOfBytesRead = 0;
-					AttemptedReadBuffer[0] = 0;
-					AttemptedReadBuffer[1] = 0;
-					AttemptedReadBuffer[2] = 1;
-					AttemptedReadBuffer[3] = 1;
+					Byte[]  firstdata = new Byte[OpenCapabilities.OutputReportByteLength];
+					uint    firstBytesWritten = 0;
+					firstdata[0] = 0;
+					firstdata[1] = 0;
+					firstdata[2] = 1;
+					firstdata[3] = 1;
 					bool success = new bool();
-					success = UseHID.WriteFile(OpenHIDHandle, AttemptedReadBuffer, OpenCapabilities.OutputReportByteLength, out NumberOfBytesRead, IntPtr.Zero);
+					success = UseHID.WriteFile(OpenHIDHandle, firstdata, OpenCapabilities.OutputReportByteLength, out firstBytesWritten, IntPtr.Zero);
 					if (success == false) { data = new ArrayList(); return; }
 
 					string commandstringtest = "";
-					for(int i=0;i<AttemptedReadBuffer.Length;i++)
+					for(int i=0;i<firstdata.Length;i++)
 					{
-						commandstringtest+=AttemptedReadBuffer[i].ToString("X2");
+						commandstringtest+=firstdata[i].ToString("X2");
 					}
 					listBox4.Items.Add(commandstringtest);
 

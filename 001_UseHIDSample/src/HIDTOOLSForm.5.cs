@@ -12,10 +12,10 @@ namespace UseHIDSample
         private void ReadHeaderAndTrailer()
         {
             NeedToReadHeaderAndTrailer_Flag = true; 
-            ShoeCDATAFlag = true;
+            ShowCDATAFlag = true;
             bool writeSuccess;
             uint bytesWritten = 0;
-            String test1 = String.Empty;
+            String ReportText = String.Empty;
             byte[] outputBuffer = new byte[OpenCapabilities.OutputReportByteLength];
             char[] Delimiters = { ' ' };
             char[] Delimiters2 = new char[20]; //clear 20 bytes
@@ -44,7 +44,7 @@ namespace UseHIDSample
             }
             for (int i = 0; i < OutputBufferLen; i++)
             {
-                test1 += string.Format(" 0x{0:X2}", outputBuffer[i]);
+                ReportText += string.Format(" 0x{0:X2}", outputBuffer[i]);
             }
             if (test == false)
             {
@@ -89,8 +89,8 @@ namespace UseHIDSample
             {
                 FileStream fs = File.Open(textBox2.Text, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fs);
-                Int32 lenth = Convert.ToInt32(fs.Length);
-                OpenData = br.ReadBytes(lenth);
+                Int32 length = Convert.ToInt32(fs.Length);
+                OpenData = br.ReadBytes(length);
                 fs.Close();
             }
             catch
@@ -107,16 +107,16 @@ namespace UseHIDSample
             Track1_Enable_CheckBox.Checked = false;
             Track2_Enable_CheckBox.Checked = false;
             Track3_Enable_CheckBox.Checked = false;
-            string A = Convert.ToString(Convert.ToInt32(OpenData[12].ToString("X2"), 16) & 0x0F, 2).PadLeft(4,'0');
-            if (A.Substring(3, 1) == "0") //MSR Decode Track1?Disable/Enable
+            string FlagStatus = Convert.ToString(Convert.ToInt32(OpenData[12].ToString("X2"), 16) & 0x0F, 2).PadLeft(4,'0');
+            if (FlagStatus.Substring(3, 1) == "0") //MSR Decode Track1?Disable/Enable
             {
                 Track1_Enable_CheckBox.Checked = true;
             }
-            if (A.Substring(2, 1) == "0") //MSR Decode Track2?Disable/Enable
+            if (FlagStatus.Substring(2, 1) == "0") //MSR Decode Track2?Disable/Enable
             {
                 Track2_Enable_CheckBox.Checked = true;
             }
-            if (A.Substring(1, 1) == "0") //MSR Decode Track3?Disable/Enable
+            if (FlagStatus.Substring(1, 1) == "0") //MSR Decode Track3?Disable/Enable
             {
                 Track3_Enable_CheckBox.Checked = true;
             }
@@ -198,27 +198,27 @@ namespace UseHIDSample
                 HR[i - 15] = Convert.ToByte("0x"+OpenData[i].ToString("X2"),16);
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
-            String A1 = String.Empty;
+            String SpacedText = String.Empty;
             char[] MyChar = System.Text.Encoding.Default.GetChars(HR);
             for (int i = 0; i < MyChar.Length; i++)
             {
                 if (MyChar[i] == readend) continue;
                 if (MyChar[i] != cr)
-                    A1 += MyChar[i] + " ";
+                    SpacedText += MyChar[i] + " ";
                 else 
                 {
-                    A1 += "<Enter> ";
+                    SpacedText += "<Enter> ";
                     Track1_Header_TextBox1.MaxLength += 6;
                 }
             }
             string[] arrayOfstring1 = HRData.Split('\0');
-            string A11 = String.Empty;
+            string PlainText = String.Empty;
             for (int i = 0; i < arrayOfstring1.Length; i++)
             {
-                A11 = A11.ToString() + arrayOfstring1[i];
+                PlainText = PlainText.ToString() + arrayOfstring1[i];
             }
-            Track1_Header_TextBox2.Text = A11;
-            Track1_Header_TextBox1.Text = A1;
+            Track1_Header_TextBox2.Text = PlainText;
+            Track1_Header_TextBox1.Text = SpacedText;
 
             //trailer first track
             HRData = "";
@@ -228,27 +228,27 @@ namespace UseHIDSample
                 HR[i - 51] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
-            A1 = String.Empty;
+            SpacedText = String.Empty;
             MyChar = System.Text.Encoding.Default.GetChars(HR);
             for (int i = 0; i < MyChar.Length; i++)
             {
                 if (MyChar[i] == readend) continue;
                 if (MyChar[i] != cr)
-                    A1 += MyChar[i] + " ";
+                    SpacedText += MyChar[i] + " ";
                 else
                 {
-                    A1 += "<Enter> ";
+                    SpacedText += "<Enter> ";
                     Track1_Trailer_TextBox1.MaxLength += 6;
                 }
             }
             string[] arrayOfstring2=HRData.Split('\0');
-            A11 = String.Empty;
+            PlainText = String.Empty;
             for (int i = 0; i < arrayOfstring2.Length; i++)
             {
-                A11 = A11.ToString() + arrayOfstring2[i];
+                PlainText = PlainText.ToString() + arrayOfstring2[i];
             }
-            Track1_Trailer_TextBox2.Text = A11;
-            Track1_Trailer_TextBox1.Text = A1;
+            Track1_Trailer_TextBox2.Text = PlainText;
+            Track1_Trailer_TextBox1.Text = SpacedText;
 
             //header second track
             HRData = "";
@@ -258,27 +258,27 @@ namespace UseHIDSample
                 HR[i - 87] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
-            A1 = String.Empty;
+            SpacedText = String.Empty;
             MyChar = System.Text.Encoding.Default.GetChars(HR);
             for (int i = 0; i < MyChar.Length; i++)
             {
                 if (MyChar[i] == readend) continue;
                 if (MyChar[i] != cr)
-                    A1 += MyChar[i] + " ";
+                    SpacedText += MyChar[i] + " ";
                 else
                 {
-                    A1 += "<Enter> ";
+                    SpacedText += "<Enter> ";
                     Track2_Header_TextBox1.MaxLength += 6;
                 }
             }
             string[] arrayOfstring3 = HRData.Split('\0');
-            A11 = String.Empty;
+            PlainText = String.Empty;
             for (int i = 0; i < arrayOfstring3.Length; i++)
             {
-                A11 = A11.ToString() + arrayOfstring3[i];
+                PlainText = PlainText.ToString() + arrayOfstring3[i];
             }
-            Track2_Header_TextBox2.Text = A11;
-            Track2_Header_TextBox1.Text = A1;
+            Track2_Header_TextBox2.Text = PlainText;
+            Track2_Header_TextBox1.Text = SpacedText;
 
             //trailer second track
             HRData = "";
@@ -288,27 +288,27 @@ namespace UseHIDSample
                 HR[i - 123] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
-            A1 = String.Empty;
+            SpacedText = String.Empty;
             MyChar = System.Text.Encoding.Default.GetChars(HR);
             for (int i = 0; i < MyChar.Length; i++)
             {
                  if (MyChar[i] == readend) continue;
                 if (MyChar[i] != cr)
-                    A1 += MyChar[i] + " ";
+                    SpacedText += MyChar[i] + " ";
                 else
                 {
-                    A1 += "<Enter> ";
+                    SpacedText += "<Enter> ";
                     Track2_Trailer_TextBox1.MaxLength += 6;
                 }
             }
             string[] arrayOfstring4 = HRData.Split('\0');
-            A11 = String.Empty;
+            PlainText = String.Empty;
             for (int i = 0; i < arrayOfstring4.Length; i++)
             {
-                A11 = A11.ToString() + arrayOfstring4[i];
+                PlainText = PlainText.ToString() + arrayOfstring4[i];
             }
-            Track2_Trailer_TextBox2.Text = A11;
-            Track2_Trailer_TextBox1.Text = A1;
+            Track2_Trailer_TextBox2.Text = PlainText;
+            Track2_Trailer_TextBox1.Text = SpacedText;
 
          //header third track
             HRData = "";
@@ -318,27 +318,27 @@ namespace UseHIDSample
                 HR[i - 159] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
-            A1 = String.Empty;
+            SpacedText = String.Empty;
             MyChar = System.Text.Encoding.Default.GetChars(HR);
             for (int i = 0; i < MyChar.Length; i++)
             {
                 if (MyChar[i] == readend) continue;
                 if (MyChar[i] != cr)
-                    A1 += MyChar[i] + " ";
+                    SpacedText += MyChar[i] + " ";
                 else
                 {
-                    A1 += "<Enter> ";
+                    SpacedText += "<Enter> ";
                     Track3_Header_TextBox1.MaxLength +=6;
                 }
             }
             string[] arrayOfstring5 = HRData.Split('\0');
-            A11 = String.Empty;
+            PlainText = String.Empty;
             for (int i = 0; i < arrayOfstring5.Length; i++)
             {
-                A11 = A11.ToString() + arrayOfstring5[i];
+                PlainText = PlainText.ToString() + arrayOfstring5[i];
             }
-            Track3_Header_TextBox2.Text = A11;
-            Track3_Header_TextBox1.Text = A1;
+            Track3_Header_TextBox2.Text = PlainText;
+            Track3_Header_TextBox1.Text = SpacedText;
 
             //trailer third track
             HRData = "";
@@ -465,27 +465,27 @@ namespace UseHIDSample
             
 
             HRData = System.Text.Encoding.Default.GetString(HR);
-            A1 = String.Empty;
+            SpacedText = String.Empty;
             MyChar = System.Text.Encoding.Default.GetChars(HR);
             for (int i = 0; i < MyChar.Length; i++)
             {
                 if (MyChar[i] == readend) continue;
                 if (MyChar[i] != cr)
-                    A1 += MyChar[i] + " ";
+                    SpacedText += MyChar[i] + " ";
                 else
                 {
-                    A1 += "<Enter> ";
+                    SpacedText += "<Enter> ";
                     Track3_Trailer_TextBox1.MaxLength += 6;
                 }
             }
             string[] arrayOfstring6 = HRData.Split('\0');
-            A11 = String.Empty;
+            PlainText = String.Empty;
             for (int i = 0; i < arrayOfstring6.Length; i++)
             {
-                A11 = A11.ToString() + arrayOfstring6[i];
+                PlainText = PlainText.ToString() + arrayOfstring6[i];
             }
-            Track3_Trailer_TextBox2.Text = A11;
-            Track3_Trailer_TextBox1.Text = A1;
+            Track3_Trailer_TextBox2.Text = PlainText;
+            Track3_Trailer_TextBox1.Text = SpacedText;
 
             HRData = "";
 

@@ -12,25 +12,25 @@ namespace UseHIDSample
         {
             Byte[] data = new Byte[1024];
 
-            int Track1_Encode = 0;
+            int trackdisable = 0;
             if (Track1_Enable_CheckBox.Checked == false)
             {
                 // T1
-                Track1_Encode += 1;
+                trackdisable += 1;
             }
 
             if (Track2_Enable_CheckBox.Checked == false)
             {
                 // T2
-                Track1_Encode += 2;
+                trackdisable += 2;
             }
 
             if (Track3_Enable_CheckBox.Checked == false)
             {
                 // T3
-                Track1_Encode += 4;
+                trackdisable += 4;
             }
-            data[0x0000] = Convert.ToByte(Track1_Encode.ToString(), 16);
+            data[0x0000] = Convert.ToByte(trackdisable.ToString(), 16);
 
 
             // 0x0001
@@ -122,15 +122,15 @@ namespace UseHIDSample
                 data[0x0027 + i] = 0x00;
             }
 
-            int Track1_Header_Terminator_char_count = Track1_Trailer_TextBox2.Text.IndexOf("(Enter)");
+            int Track1_Trailer_Terminator_char_count = Track1_Trailer_TextBox2.Text.IndexOf("(Enter)");
 
-            if (Track1_Header_Terminator_char_count == -1)
+            if (Track1_Trailer_Terminator_char_count == -1)
             {
-                Track1_Header_Terminator_char_count = Track1_Trailer_TextBox2.Text.Length;
+                Track1_Trailer_Terminator_char_count = Track1_Trailer_TextBox2.Text.Length;
             }
 
-            char[] Track1_Trailer_ByteArray = new char[Track1_Header_Terminator_char_count];
-            Track1_Trailer_ByteArray = Track1_Trailer_TextBox2.Text.ToCharArray(0, Track1_Header_Terminator_char_count);
+            char[] Track1_Trailer_ByteArray = new char[Track1_Trailer_Terminator_char_count];
+            Track1_Trailer_ByteArray = Track1_Trailer_TextBox2.Text.ToCharArray(0, Track1_Trailer_Terminator_char_count);
             for (int i = 0; i < Track1_Trailer_ByteArray.Length; i++)
             {
                 // 0x0027 - 0x004A
@@ -165,15 +165,15 @@ namespace UseHIDSample
                 data[0x006F + i] = 0x00;
             }
 
-            int Track2_Header_Terminator_char_count = Track2_Trailer_TextBox2.Text.IndexOf("(Enter)");
+            int Track2_Trailer_Terminator_char_count = Track2_Trailer_TextBox2.Text.IndexOf("(Enter)");
 
-            if (Track2_Header_Terminator_char_count == -1)
+            if (Track2_Trailer_Terminator_char_count == -1)
             {
-                Track2_Header_Terminator_char_count = Track2_Trailer_TextBox2.Text.Length;
+                Track2_Trailer_Terminator_char_count = Track2_Trailer_TextBox2.Text.Length;
             }
 
-            char[] Track2_Trailer_ByteArray = new char[Track2_Header_Terminator_char_count];
-            Track2_Trailer_ByteArray = Track2_Trailer_TextBox2.Text.ToCharArray(0, Track2_Header_Terminator_char_count);
+            char[] Track2_Trailer_ByteArray = new char[Track2_Trailer_Terminator_char_count];
+            Track2_Trailer_ByteArray = Track2_Trailer_TextBox2.Text.ToCharArray(0, Track2_Trailer_Terminator_char_count);
             for (int i = 0; i < Track2_Trailer_ByteArray.Length; i++)
             {
                 // 0x006F - 0x0092
@@ -208,15 +208,15 @@ namespace UseHIDSample
                 data[0x00B7 + i] = 0x00;
             }
 
-            int Track3_Header_Terminator_char_count = Track3_Trailer_TextBox2.Text.IndexOf("(Enter)");
+            int Track3_Trailer_Terminator_char_count = Track3_Trailer_TextBox2.Text.IndexOf("(Enter)");
 
-            if (Track3_Header_Terminator_char_count == -1)
+            if (Track3_Trailer_Terminator_char_count == -1)
             {
-                Track3_Header_Terminator_char_count = Track3_Trailer_TextBox2.Text.Length;
+                Track3_Trailer_Terminator_char_count = Track3_Trailer_TextBox2.Text.Length;
             }
 
-            char[] Track3_Trailer_ByteArray = new char[Track3_Header_Terminator_char_count];
-            Track3_Trailer_ByteArray = Track3_Trailer_TextBox2.Text.ToCharArray(0, Track3_Header_Terminator_char_count);
+            char[] Track3_Trailer_ByteArray = new char[Track3_Trailer_Terminator_char_count];
+            Track3_Trailer_ByteArray = Track3_Trailer_TextBox2.Text.ToCharArray(0, Track3_Trailer_Terminator_char_count);
             for (int i = 0; i < Track3_Trailer_ByteArray.Length; i++)
             {
                 // 0x00B7 - 0x00DA
@@ -360,38 +360,38 @@ namespace UseHIDSample
             }
             //////////////////////////////////////////////////////////////////
 
-            byte Track1_Suffix_Header_byte1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
-            byte Track1_Suffix_Header_byte2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
-            byte Track1_Suffix_Header_byte3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
-            byte Track1_Suffix_Header_byte4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
+            byte pid1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
+            byte pid2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
+            byte pid3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
+            byte pid4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
 
-            Track1_Suffix_Header_byte1 = (byte)(Track1_Suffix_Header_byte1 | 0x30);
-            Track1_Suffix_Header_byte2 = (byte)(Track1_Suffix_Header_byte2 | 0x30);
-            Track1_Suffix_Header_byte3 = (byte)(Track1_Suffix_Header_byte3 | 0x30);
-            Track1_Suffix_Header_byte4 = (byte)(Track1_Suffix_Header_byte4 | 0x30);
+            pid1 = (byte)(pid1 | 0x30);
+            pid2 = (byte)(pid2 | 0x30);
+            pid3 = (byte)(pid3 | 0x30);
+            pid4 = (byte)(pid4 | 0x30);
 
-            byte Track1_Suffix_Header_EndOfSegment_byte5 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
-            byte Track1_Suffix_Header_EndOfSegment_byte6 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
-            byte Track1_Suffix_Header_EndOfSegment_byte7 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
-            byte Track1_Suffix_Header_EndOfSegment_byte8 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
+            byte fwversion1 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
+            byte fwversion2 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
+            byte fwversion3 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
+            byte fwversion4 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
 
-            Track1_Suffix_Header_EndOfSegment_byte5 = (byte)(Track1_Suffix_Header_EndOfSegment_byte5 | 0x30);
-            Track1_Suffix_Header_EndOfSegment_byte6 = (byte)(Track1_Suffix_Header_EndOfSegment_byte6 | 0x30);
+            fwversion1 = (byte)(fwversion1 | 0x30);
+            fwversion2 = (byte)(fwversion2 | 0x30);
 
-            if (Track1_Suffix_Header_EndOfSegment_byte7 > 0x9)
+            if (fwversion3 > 0x9)
             {
-                Track1_Suffix_Header_EndOfSegment_byte7 += 0x7;
+                fwversion3 += 0x7;
             }
 
-            if (Track1_Suffix_Header_EndOfSegment_byte8 > 0x9)
+            if (fwversion4 > 0x9)
             {
-                Track1_Suffix_Header_EndOfSegment_byte8 += 0x7;
+                fwversion4 += 0x7;
             }
 
-            Track1_Suffix_Header_EndOfSegment_byte7 += (byte)0x30;
-            Track1_Suffix_Header_EndOfSegment_byte8 += (byte)0x30;
+            fwversion3 += (byte)0x30;
+            fwversion4 += (byte)0x30;
 
-            Byte Track1_Suffix_Header_array0 = 0x00;
+            Byte filenum = 0x00;
 
             //this is for alldatachecksum
             for (int i = 0; i < data.Length; i++)
@@ -399,12 +399,12 @@ namespace UseHIDSample
                 alldatachecksum += data[i];
             }
 
-            int Track1_Suffix_CommandLength = data.Length % 0xFF;
-            if (Track1_Suffix_CommandLength != 0)
+            int countrowmod = data.Length % 0xFF;
+            if (countrowmod != 0)
             {
-                Track1_Suffix_CommandLength += 4;	//adjusted length
+                countrowmod += 4;	//adjusted length
             }
-            Byte[] Track1_Suffix_Header_array35 = new Byte[(data.Length / 0xFF * (4 + 255)) + 8 + Track1_Suffix_CommandLength + 3];
+            Byte[] signeddata = new Byte[(data.Length / 0xFF * (4 + 255)) + 8 + countrowmod + 3];
 
             String alldatachecksum_String = alldatachecksum.ToString("X2");
             if (alldatachecksum_String.Length == 1)
@@ -420,37 +420,37 @@ namespace UseHIDSample
                 alldatachecksum_String = "0" + alldatachecksum_String;
             }
 
-            Byte Track1_Suffix_Header_Checksum_MSB = Convert.ToByte(alldatachecksum_String.Substring(alldatachecksum_String.Length - 4, 2), 16);
+            Byte checksum1 = Convert.ToByte(alldatachecksum_String.Substring(alldatachecksum_String.Length - 4, 2), 16);
 
-            Byte Track1_Suffix_Header_Checksum_LSB = Convert.ToByte(alldatachecksum_String.Substring(alldatachecksum_String.Length - 2, 2), 16);
+            Byte checksum2 = Convert.ToByte(alldatachecksum_String.Substring(alldatachecksum_String.Length - 2, 2), 16);
             alldatachecksum = 0;
 
             {
-                if ((Track1_Suffix_CommandLength == 0))
+                if ((countrowmod == 0))
                 {
-                    Track1_Suffix_Header_array35 = new Byte[(data.Length / 0xFF * (4 + 255)) + Track1_Suffix_CommandLength + 3 + 8];
-                    Track1_Suffix_Header_array35[0x0000] = Track1_Suffix_Header_byte1;
-                    Track1_Suffix_Header_array35[0x0001] = Track1_Suffix_Header_byte2;
-                    Track1_Suffix_Header_array35[0x0002] = Track1_Suffix_Header_byte3;
-                    Track1_Suffix_Header_array35[0x0003] = Track1_Suffix_Header_byte4;
-                    Track1_Suffix_Header_array35[0x0004] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0005] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0006] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0007] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0008] = (byte)0xFF;
-                    Track1_Suffix_Header_array35[0x0009] = (byte)0x10;
-                    Track1_Suffix_Header_array35[0x000A] = (byte)0x00;
-                    Track1_Suffix_Header_array35[0x000B] = (byte)0x00;
-                    Track1_Suffix_Header_array35[Track1_Suffix_Header_array35.Length - 3] = Track1_Suffix_Header_array0;
-                    Track1_Suffix_Header_array35[Track1_Suffix_Header_array35.Length - 2] = Track1_Suffix_Header_Checksum_MSB;
-                    Track1_Suffix_Header_array35[Track1_Suffix_Header_array35.Length - 1] = Track1_Suffix_Header_Checksum_LSB;
+                    signeddata = new Byte[(data.Length / 0xFF * (4 + 255)) + countrowmod + 3 + 8];
+                    signeddata[0x0000] = pid1;
+                    signeddata[0x0001] = pid2;
+                    signeddata[0x0002] = pid3;
+                    signeddata[0x0003] = pid4;
+                    signeddata[0x0004] = (byte)0x30;
+                    signeddata[0x0005] = (byte)0x30;
+                    signeddata[0x0006] = (byte)0x30;
+                    signeddata[0x0007] = (byte)0x30;
+                    signeddata[0x0008] = (byte)0xFF;
+                    signeddata[0x0009] = (byte)0x10;
+                    signeddata[0x000A] = (byte)0x00;
+                    signeddata[0x000B] = (byte)0x00;
+                    signeddata[signeddata.Length - 3] = filenum;
+                    signeddata[signeddata.Length - 2] = checksum1;
+                    signeddata[signeddata.Length - 1] = checksum2;
 
                     int i2 = 0;
                     for (int i = 0; i < data.Length; i++)
                     {
                         if (i < 0xFF)
                         {
-                            Track1_Suffix_Header_array35[i2 + 0x000C] = data[i];
+                            signeddata[i2 + 0x000C] = data[i];
                             i2++;
                         }
                         else
@@ -459,22 +459,22 @@ namespace UseHIDSample
                             {
                                 if ((i % 0xFF) == 0)
                                 {
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = 0xFF;
+                                    signeddata[i2 + 0x000C] = 0xFF;
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = 0x10;
+                                    signeddata[i2 + 0x000C] = 0x10;
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = 0x00;
+                                    signeddata[i2 + 0x000C] = 0x00;
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = Convert.ToByte((i / 0xFF).ToString("X2"), 16);
+                                    signeddata[i2 + 0x000C] = Convert.ToByte((i / 0xFF).ToString("X2"), 16);
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = data[i];
+                                    signeddata[i2 + 0x000C] = data[i];
                                     i2++;
                                 }
                                 else
                                 {
                                     if ((i % 0xFF) != 0)
                                     {
-                                        Track1_Suffix_Header_array35[i2 + 0x000C] = data[i];
+                                        signeddata[i2 + 0x000C] = data[i];
                                         i2++;
                                     }
                                 }
@@ -482,33 +482,33 @@ namespace UseHIDSample
                         }
                     }
 
-                    data = Track1_Suffix_Header_array35;
+                    data = signeddata;
                 }
-                else if (Track1_Suffix_CommandLength != 0)
+                else if (countrowmod != 0)
                 {
-                    Track1_Suffix_Header_array35 = new Byte[(data.Length / 0xFF * (4 + 255)) + Track1_Suffix_CommandLength + 3 + 8];
-                    Track1_Suffix_Header_array35[0x0000] = Track1_Suffix_Header_byte1;
-                    Track1_Suffix_Header_array35[0x0001] = Track1_Suffix_Header_byte2;
-                    Track1_Suffix_Header_array35[0x0002] = Track1_Suffix_Header_byte3;
-                    Track1_Suffix_Header_array35[0x0003] = Track1_Suffix_Header_byte4;
-                    Track1_Suffix_Header_array35[0x0004] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0005] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0006] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0007] = (byte)0x30;
-                    Track1_Suffix_Header_array35[0x0008] = (byte)0xFF;
-                    Track1_Suffix_Header_array35[0x0009] = (byte)0x10;
-                    Track1_Suffix_Header_array35[0x000A] = (byte)0x00;
-                    Track1_Suffix_Header_array35[0x000B] = (byte)0x00;
-                    Track1_Suffix_Header_array35[Track1_Suffix_Header_array35.Length - 3] = Track1_Suffix_Header_array0;
-                    Track1_Suffix_Header_array35[Track1_Suffix_Header_array35.Length - 2] = Track1_Suffix_Header_Checksum_MSB;
-                    Track1_Suffix_Header_array35[Track1_Suffix_Header_array35.Length - 1] = Track1_Suffix_Header_Checksum_LSB;
+                    signeddata = new Byte[(data.Length / 0xFF * (4 + 255)) + countrowmod + 3 + 8];
+                    signeddata[0x0000] = pid1;
+                    signeddata[0x0001] = pid2;
+                    signeddata[0x0002] = pid3;
+                    signeddata[0x0003] = pid4;
+                    signeddata[0x0004] = (byte)0x30;
+                    signeddata[0x0005] = (byte)0x30;
+                    signeddata[0x0006] = (byte)0x30;
+                    signeddata[0x0007] = (byte)0x30;
+                    signeddata[0x0008] = (byte)0xFF;
+                    signeddata[0x0009] = (byte)0x10;
+                    signeddata[0x000A] = (byte)0x00;
+                    signeddata[0x000B] = (byte)0x00;
+                    signeddata[signeddata.Length - 3] = filenum;
+                    signeddata[signeddata.Length - 2] = checksum1;
+                    signeddata[signeddata.Length - 1] = checksum2;
 
                     int i2 = 0;
                     for (int i = 0; i < data.Length; i++)
                     {
                         if (i < 0xFF)
                         {
-                            Track1_Suffix_Header_array35[i2 + 0x000C] = data[i];
+                            signeddata[i2 + 0x000C] = data[i];
                             i2++;
                         }
                         else
@@ -519,27 +519,27 @@ namespace UseHIDSample
                                 {
                                     if (((i + 1) / 0xFF) == (data.Length / 0xFF))
                                     {
-                                        Track1_Suffix_Header_array35[i2 + 0x000C] = Convert.ToByte((Track1_Suffix_CommandLength - 4).ToString("X2"), 16);
+                                        signeddata[i2 + 0x000C] = Convert.ToByte((countrowmod - 4).ToString("X2"), 16);
                                     }
                                     else
                                     {
-                                        Track1_Suffix_Header_array35[i2 + 0x000C] = 0xFF;
+                                        signeddata[i2 + 0x000C] = 0xFF;
                                     }
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = 0x10;
+                                    signeddata[i2 + 0x000C] = 0x10;
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = 0x00;
+                                    signeddata[i2 + 0x000C] = 0x00;
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = Convert.ToByte((i / 0xFF).ToString("X2"), 16);
+                                    signeddata[i2 + 0x000C] = Convert.ToByte((i / 0xFF).ToString("X2"), 16);
                                     i2++;
-                                    Track1_Suffix_Header_array35[i2 + 0x000C] = data[i];
+                                    signeddata[i2 + 0x000C] = data[i];
                                     i2++;
                                 }
                                 else
                                 {
                                     if ((i % 0xFF) != 0)
                                     {
-                                        Track1_Suffix_Header_array35[i2 + 0x000C] = data[i];
+                                        signeddata[i2 + 0x000C] = data[i];
                                         i2++;
                                     }
                                 }
@@ -547,7 +547,7 @@ namespace UseHIDSample
                         }
                     }
 
-                    data = Track1_Suffix_Header_array35;
+                    data = signeddata;
                 }
             }
 
@@ -559,14 +559,14 @@ namespace UseHIDSample
                     MessageBox.Show("Please save as a *.cfg file.");
                     return;
                 }
-                string[] ttfilepath = saveFileDialog1.FileName.Split('\\');
+                string[] pathsplit = saveFileDialog1.FileName.Split('\\');
                 label229.Visible = true;
-                label229.Text = "Saved as:" + ttfilepath[ttfilepath.Length - 1];
+                label229.Text = "Saved as:" + pathsplit[pathsplit.Length - 1];
 
-                StreamWriter inifile = new StreamWriter(saveFileDialog1.FileName);
-                inifile.Write("");
-                inifile.Flush();
-                inifile.Close();
+                StreamWriter cfgfile = new StreamWriter(saveFileDialog1.FileName);
+                cfgfile.Write("");
+                cfgfile.Flush();
+                cfgfile.Close();
             }
             else
             {
@@ -599,40 +599,40 @@ namespace UseHIDSample
         private void ReadTrackTranslation()
         {
             NeedToReadTrackTranslation_Flag = true;
-            ShoeCDATAFlag = true;
+            ShowCDATAFlag = true;
 
             bool StatusFlag;
 
             UInt32 NumberOfBytesWritten = 0;
 
-            String TTestrr = String.Empty;
+            String ReportText = String.Empty;
 
             Byte[] OutputReportBuffer_ReadTrackTranslation = new Byte[OpenCapabilities.OutputReportByteLength];
-            char[] ttteeechar1 = new char[1] { ' ' };
+            char[] Delimiters = new char[1] { ' ' };
             char[] ttteeechar2 = new char[20];
 
-            Byte[] ttteeeByte = new Byte[4];
-            int ttteeei = ttteeeByte.Length + 5;
-            string[] SplitAA = new string[ttteeei];
-            string ttteeestr = "0x00 ";
-            string ttteeestr1 = "0x" + (ttteeei - 3).ToString("X2") + " ";
-            string ttteeestr2 = "0x20 ";
-            string ttteeestr3 = "0x00 ";
-            string ttteeestr4 = "0xFF ";
-            string ttteeestr5 = "0x10 ";
-            string ttteeestr6 = "0x00 ";
-            string ttteeestr7 = "0x01 ";
-            string ttteeestr8 = ttteeestr + ttteeestr1 + ttteeestr2 + ttteeestr3 + ttteeestr4 + ttteeestr5 + ttteeestr6 + ttteeestr7;
-            SplitAA = ttteeestr8.Split(ttteeechar1, 9, System.StringSplitOptions.RemoveEmptyEntries);
+            Byte[] ReadTTBuffer = new Byte[4];
+            int OutputBufferLen = ReadTTBuffer.Length + 5;
+            string[] arrayOfReadTT = new string[OutputBufferLen];
+            string ReadTTTest1 = "0x00 ";
+            string ReadTTTest2 = "0x" + (OutputBufferLen - 3).ToString("X2") + " ";
+            string ReadTTTest3 = "0x20 ";
+            string ReadTTTest4 = "0x00 ";
+            string ReadTTTest5 = "0xFF ";
+            string ReadTTTest6 = "0x10 ";
+            string ReadTTTest7 = "0x00 ";
+            string ReadTTTest8 = "0x01 ";
+            string assignArrayOfReadTT = ReadTTTest1 + ReadTTTest2 + ReadTTTest3 + ReadTTTest4 + ReadTTTest5 + ReadTTTest6 + ReadTTTest7 + ReadTTTest8;
+            arrayOfReadTT = assignArrayOfReadTT.Split(Delimiters, 9, System.StringSplitOptions.RemoveEmptyEntries);
             OutputReportBuffer_ReadTrackTranslation[0] = ReportID;
-            for (int ttteeei2 = 1; ttteeei2 < ttteeei; ttteeei2++)
+            for (int i = 1; i < OutputBufferLen; i++)
             {
-                OutputReportBuffer_ReadTrackTranslation[ttteeei2] = Convert.ToByte(SplitAA[ttteeei2 - 1], 16);
+                OutputReportBuffer_ReadTrackTranslation[i] = Convert.ToByte(arrayOfReadTT[i - 1], 16);
             }
             StatusFlag = UseHID.WriteFile(OpenHIDHandle, OutputReportBuffer_ReadTrackTranslation, OpenCapabilities.OutputReportByteLength, out NumberOfBytesWritten, IntPtr.Zero); // 0x00 for Track1, 0x01 for Track2, 0x02 for Track3
-            for (int i = 0; i < ttteeei; i++)
+            for (int i = 0; i < OutputBufferLen; i++)
             {
-                TTestrr += String.Format(" 0x{0:X2}", OutputReportBuffer_ReadTrackTranslation[i]);
+                ReportText += String.Format(" 0x{0:X2}", OutputReportBuffer_ReadTrackTranslation[i]);
             }
 
             if (test != true)

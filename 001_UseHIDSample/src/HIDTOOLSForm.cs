@@ -37,7 +37,7 @@ namespace UseHIDSample
                 ParityCheck = ParityCheck.Substring(29, 2);
                 ByteData = Convert.ToInt32(ParityCheck, 16);
                 ParityCheck = Convert.ToString(ByteData, 2).PadLeft(8, '0');
-                if (ShoeCDATAFlag && (ParityCheck != "0"))
+                if (ShowCDATAFlag && (ParityCheck != "0"))
                 {
                     if ((ParityCheck.Substring(ParityCheck.Length - 2, 1) == "1") || (ParityCheck.Substring(ParityCheck.Length - 4, 1) == "1") || (ParityCheck.Substring(ParityCheck.Length - 6, 1) == "1"))
                     {

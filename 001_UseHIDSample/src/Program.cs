@@ -462,41 +462,41 @@ namespace UseHIDSample
             }
 
 
-            byte[] str1 = new byte[(baconfig.Length / 255 * 259) + 8 + countrowmod + 3];
+            byte[] signeddata = new byte[(baconfig.Length / 255 * 259) + 8 + countrowmod + 3];
 
-            byte sequencenum1, sequencenum2, sequencenum3, sequencenum4;
-            byte pagenum1, pagenum2, pagenum3, pagenum4;
+            byte pid1, pid2, pid3, pid4;
+            byte fwversion1, fwversion2, fwversion3, fwversion4;
             byte filenum;
             byte checksum1, checksum2;
             String checksumtemp;
 
-            sequencenum1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
-            sequencenum2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
-            sequencenum3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
-            sequencenum4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
+            pid1 = Convert.ToByte(label3.Text.Substring(2, 1), 16);
+            pid2 = Convert.ToByte(label3.Text.Substring(3, 1), 16);
+            pid3 = Convert.ToByte(label3.Text.Substring(4, 1), 16);
+            pid4 = Convert.ToByte(label3.Text.Substring(5, 1), 16);
 
-            sequencenum1 += 48;
-            sequencenum2 += 48;
-            sequencenum3 += 48;
-            sequencenum4 += 48;
+            pid1 += 48;
+            pid2 += 48;
+            pid3 += 48;
+            pid4 += 48;
 
-            pagenum1 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
-            pagenum2 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
-            pagenum3 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
-            pagenum4 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
-            pagenum1 += 48;
-            pagenum2 += 48;
+            fwversion1 = Convert.ToByte(label5.Text.Substring(0, 1), 16);
+            fwversion2 = Convert.ToByte(label5.Text.Substring(1, 1), 16);
+            fwversion3 = Convert.ToByte(label5.Text.Substring(2, 1), 16);
+            fwversion4 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
+            fwversion1 += 48;
+            fwversion2 += 48;
 
-            if (pagenum3 > 9)
+            if (fwversion3 > 9)
             {
-                pagenum3 += 7;
+                fwversion3 += 7;
             }
-            if (pagenum4 > 9)
+            if (fwversion4 > 9)
             {
-                pagenum4 += 7;
+                fwversion4 += 7;
             }
-            pagenum3 += 48;
-            pagenum4 += 48;
+            fwversion3 += 48;
+            fwversion4 += 48;
 
             filenum = 0;
 
@@ -523,82 +523,82 @@ namespace UseHIDSample
             if (countrowmod == 0)
             {
 
-                byte[] str1false = new byte[(baconfig.Length / 255 * 259) + 8 + countrowmod + 3];
-                str1false[0] = sequencenum1;
-                str1false[1] = sequencenum2;
-                str1false[2] = sequencenum3;
-                str1false[3] = sequencenum4;
-                str1false[4] = 0x30;
-                str1false[5] = 0x30;
-                str1false[6] = 0x30;
-                str1false[7] = 0x30;
-                str1false[8] = 0xff;
-                str1false[9] = 0x10;
-                str1false[10] = 0x00;
-                str1false[11] = 0x00;
-                str1false[str1false.Length - 3] = filenum;
-                str1false[str1false.Length - 2] = checksum1;
-                str1false[str1false.Length - 1] = checksum2;
+                byte[] tempsigneddata = new byte[(baconfig.Length / 255 * 259) + 8 + countrowmod + 3];
+                tempsigneddata[0] = pid1;
+                tempsigneddata[1] = pid2;
+                tempsigneddata[2] = pid3;
+                tempsigneddata[3] = pid4;
+                tempsigneddata[4] = 0x30;
+                tempsigneddata[5] = 0x30;
+                tempsigneddata[6] = 0x30;
+                tempsigneddata[7] = 0x30;
+                tempsigneddata[8] = 0xff;
+                tempsigneddata[9] = 0x10;
+                tempsigneddata[10] = 0x00;
+                tempsigneddata[11] = 0x00;
+                tempsigneddata[tempsigneddata.Length - 3] = filenum;
+                tempsigneddata[tempsigneddata.Length - 2] = checksum1;
+                tempsigneddata[tempsigneddata.Length - 1] = checksum2;
                 i = 0;
                 for (int j = 0; j < baconfig.Length; j++)
                 {
                     if (j < 255)
                     {
-                        str1false[i + 12] = baconfig[j];
+                        tempsigneddata[i + 12] = baconfig[j];
                         i += 1;
                     }
                     else if (j >= 255)
                     {
                         if (j % 255 == 0)
                         {
-                            str1false[i + 12] = 0xff;
+                            tempsigneddata[i + 12] = 0xff;
                             i += 1;
-                            str1false[i + 12] = 0x10;
+                            tempsigneddata[i + 12] = 0x10;
                             i += 1;
-                            str1false[i + 12] = 0x00;
+                            tempsigneddata[i + 12] = 0x00;
                             i += 1;
-                            str1false[i + 12] = Convert.ToByte((j / 255).ToString("X2"), 16);
+                            tempsigneddata[i + 12] = Convert.ToByte((j / 255).ToString("X2"), 16);
                             i += 1;
-                            str1false[i + 12] = baconfig[j];
+                            tempsigneddata[i + 12] = baconfig[j];
                             i += 1;
                         }
                         else
                         {
                             if (j % 255 != 0)
                             {
-                                str1false[i + 12] = baconfig[j];
+                                tempsigneddata[i + 12] = baconfig[j];
                                 i += 1;
                             }
                         }
                     }
                 }
                 i = 0;
-                str1 = str1false;
+                signeddata = tempsigneddata;
             }
             else if (countrowmod != 0)
             {
-                byte[] str1false = new byte[(baconfig.Length / 255 * 259) + 8 + countrowmod + 3];
-                str1false[0] = sequencenum1;
-                str1false[1] = sequencenum2;
-                str1false[2] = sequencenum3;
-                str1false[3] = sequencenum4;
-                str1false[4] = 0x30;
-                str1false[5] = 0x30;
-                str1false[6] = 0x30;
-                str1false[7] = 0x30;
-                str1false[8] = 0xff;
-                str1false[9] = 0x10;
-                str1false[10] = 0x00;
-                str1false[11] = 0x00;
-                str1false[str1false.Length - 3] = filenum;
-                str1false[str1false.Length - 2] = checksum1;
-                str1false[str1false.Length - 1] = checksum2;
+                byte[] tempsigneddata = new byte[(baconfig.Length / 255 * 259) + 8 + countrowmod + 3];
+                tempsigneddata[0] = pid1;
+                tempsigneddata[1] = pid2;
+                tempsigneddata[2] = pid3;
+                tempsigneddata[3] = pid4;
+                tempsigneddata[4] = 0x30;
+                tempsigneddata[5] = 0x30;
+                tempsigneddata[6] = 0x30;
+                tempsigneddata[7] = 0x30;
+                tempsigneddata[8] = 0xff;
+                tempsigneddata[9] = 0x10;
+                tempsigneddata[10] = 0x00;
+                tempsigneddata[11] = 0x00;
+                tempsigneddata[tempsigneddata.Length - 3] = filenum;
+                tempsigneddata[tempsigneddata.Length - 2] = checksum1;
+                tempsigneddata[tempsigneddata.Length - 1] = checksum2;
                 i = 0;
                 for (int j = 0; j < baconfig.Length; j++)
                 {
                     if (j < 255)
                     {
-                        str1false[i + 12] = baconfig[j];
+                        tempsigneddata[i + 12] = baconfig[j];
                         i += 1;
                     }
                     else if (j >= 255)
@@ -608,39 +608,39 @@ namespace UseHIDSample
                             //len is last row
                             if (((j + 1) / 255) == (baconfig.Length / 255))
                             {
-                                str1false[i + 12] = Convert.ToByte((countrowmod - 4).ToString("X2"), 16);
+                                tempsigneddata[i + 12] = Convert.ToByte((countrowmod - 4).ToString("X2"), 16);
                                 i += 1;
                             }
                             else
                             {
-                                str1false[i + 12] = 0xff;
+                                tempsigneddata[i + 12] = 0xff;
                                 i += 1;
 
                             }
-                            str1false[i + 12] = 0x10;
+                            tempsigneddata[i + 12] = 0x10;
                             i += 1;
-                            str1false[i + 12] = 0x00;
+                            tempsigneddata[i + 12] = 0x00;
                             i += 1;
-                            str1false[i + 12] = Convert.ToByte((j / 255).ToString("X2"), 16);
+                            tempsigneddata[i + 12] = Convert.ToByte((j / 255).ToString("X2"), 16);
                             i += 1;
-                            str1false[i + 12] = baconfig[j];
+                            tempsigneddata[i + 12] = baconfig[j];
                             i += 1;
                         }
                         else
                         {
                             if (j % 255 != 0)
                             {
-                                str1false[i + 12] = baconfig[j];
+                                tempsigneddata[i + 12] = baconfig[j];
                                 i += 1;
                             }
                         }
                     }
                 }
-                str1 = str1false;
+                signeddata = tempsigneddata;
             }
 
 
-            OpenData = str1;
+            OpenData = signeddata;
 
             if (OpenData[8].ToString("X2") != "FF")
             {
@@ -725,36 +725,36 @@ namespace UseHIDSample
 
             int countrow;
             countrow = tempdata.Length % 255;
-            int base64row = 0;
-            String base64str = "";
+            int fullrows = 0;
+            String hexstr = "";
             if (countrow != 0)
             {
-                base64row = (tempdata.Length - countrow) / 255;
+                fullrows = (tempdata.Length - countrow) / 255;
                 for (i = 0; i < (tempdata.Length - countrow); i++)
                 {
-                    base64str += tempdata[i].ToString("X2");
+                    hexstr += tempdata[i].ToString("X2");
                     if (((i + 1) % 255) == 0)
                     {
-                        base64str = "01050200FF1000" + (((i + 1) / 255) -1).ToString("X2") + base64str;
-                        data.Add(base64str);
-                        base64str = "";
+                        hexstr = "01050200FF1000" + (((i + 1) / 255) -1).ToString("X2") + hexstr;
+                        data.Add(hexstr);
+                        hexstr = "";
                     }
                 }
                 for (i = (tempdata.Length - countrow); i < tempdata.Length; i++)
                 {
-                    base64str += tempdata[i].ToString("X2");
+                    hexstr += tempdata[i].ToString("X2");
                     if (i == (tempdata.Length - 1))
                     {
-                        base64str = "00" + (countrow + 6).ToString("X2") + "0200" + (countrow).ToString("X2") + "1000" +
-                            ((i + 1) / 255).ToString("X2") + base64str;
+                        hexstr = "00" + (countrow + 6).ToString("X2") + "0200" + (countrow).ToString("X2") + "1000" +
+                            ((i + 1) / 255).ToString("X2") + hexstr;
 
                         for (int j = 0; j < (255 - countrow); j++)
                         {
-                            base64str += "00";
+                            hexstr += "00";
                         }
 
-                        data.Add(base64str);
-                        base64str = "";
+                        data.Add(hexstr);
+                        hexstr = "";
                     }
                 }
 
@@ -791,39 +791,39 @@ namespace UseHIDSample
             }
 
             
-            String str33 = "";
+            String logstring = "";
             for (i = 0; i < bachallenge.Length; i++)
             {
-                str33 += bachallenge[i].ToString("X2");
+                logstring += bachallenge[i].ToString("X2");
             }
-            listBox4.Items.Add(str33);
+            listBox4.Items.Add(logstring);
 
           
             
-            str33 = "";
+            logstring = "";
 
             int oknumber = 0;
             for(i = 0; i < data.Count; i++)
             {
                 UInt32 NumberOfBytesWrittenGo = 0;
                 String test = System.String.Empty;
-                String[] test2 = new String[OpenCapabilities.OutputReportByteLength - 1];
-                byte[] gotest = new byte[OpenCapabilities.OutputReportByteLength];
+                String[] outputreporthex = new String[OpenCapabilities.OutputReportByteLength - 1];
+                byte[] outputreport = new byte[OpenCapabilities.OutputReportByteLength];
                 char[] delimiter = new char[] { ' ' };
                 for (int i4 = 0; i4 < OpenCapabilities.OutputReportByteLength - 1; i4++)
                 {
-                    test2[i4] = data[i].ToString().Substring(i4 * 2, 2);
+                    outputreporthex[i4] = data[i].ToString().Substring(i4 * 2, 2);
                 }
                 
 
-                gotest[0] = ReportID;
+                outputreport[0] = ReportID;
                 for (int w = 1; w < OpenCapabilities.OutputReportByteLength; w++)
                 {
-                    gotest[w] = System.Convert.ToByte(test2[w - 1], 16);
+                    outputreport[w] = System.Convert.ToByte(outputreporthex[w - 1], 16);
                 }
                 Boolean bresgo = false;
                 bresgo = UseHID.WriteFile(OpenHIDHandle,
-                                                 gotest,
+                                                 outputreport,
                                                  OpenCapabilities.OutputReportByteLength,
                                                  out NumberOfBytesWrittenGo,
                                                  IntPtr.Zero);
@@ -832,13 +832,13 @@ namespace UseHIDSample
                 System.Threading.Thread.Sleep(50);
 
                 
-                str33 = "";
-                for (int w = 0; w < gotest.Length; w++)
+                logstring = "";
+                for (int w = 0; w < outputreport.Length; w++)
                 {
-                    str33 += gotest[w].ToString("X2");
+                    logstring += outputreport[w].ToString("X2");
                 }
 
-                listBox4.Items.Add(str33);
+                listBox4.Items.Add(logstring);
 
 
                 try
@@ -847,7 +847,7 @@ namespace UseHIDSample
                     time = DateTime.Now;
                     FileStream log = File.Open(".\\Darth_HeadIO_test_log.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
                     System.IO.StreamWriter writer = new StreamWriter(log);
-                    writer.WriteLine(str33);
+                    writer.WriteLine(logstring);
                     writer.Dispose();
                     log.Dispose();
                 }
@@ -856,7 +856,7 @@ namespace UseHIDSample
                     MessageBox.Show("Log can not be writed, please run this tool as administrator.");
                 }
                 
-                str33 = "";
+                logstring = "";
 
                 if (bresgo != false)
                 {
@@ -893,13 +893,13 @@ namespace UseHIDSample
             }
 
             
-            str33 = "";
+            logstring = "";
             for (i = 0; i < bachallenge2.Length; i++)
             {
-                str33 += bachallenge2[i].ToString("X2");
+                logstring += bachallenge2[i].ToString("X2");
             }
 
-            listBox4.Items.Add(str33);
+            listBox4.Items.Add(logstring);
 
 
             try
@@ -908,7 +908,7 @@ namespace UseHIDSample
                 time = DateTime.Now;
                 FileStream log = File.Open(".\\Darth_HeadIO_test_log.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
                 System.IO.StreamWriter writer = new StreamWriter(log);
-                writer.WriteLine(str33);
+                writer.WriteLine(logstring);
                 writer.Dispose();
                 log.Dispose();
             }
@@ -917,7 +917,7 @@ namespace UseHIDSample
                 MessageBox.Show("Log can not be writed, please run this tool as administrator.");
             }
             
-            str33 = "";
+            logstring = "";
         }
     }
 
