@@ -284,7 +284,7 @@ namespace UseHIDSample
 				m++;
 				newdata2[m+12]=0x00;
 				m++;
-				newdata2[m+12]=System.Convert.ToByte((n/255).ToString("X2"),16);
+				newdata2[m+12]=(byte)(n/255);
 				m++;
 				newdata2[m+12] = outputdata[n];
 				m++;
@@ -332,7 +332,7 @@ namespace UseHIDSample
 			    {				
 				if((n+1)/255==outputdata.Length/255)
 				{					
-				    newdata2[m+12]=System.Convert.ToByte((mod-4).ToString("X2"),16);
+				    newdata2[m+12]=(byte)(mod-4);
 				    m++;
 				}
 				else
@@ -344,7 +344,7 @@ namespace UseHIDSample
 				m++;
 				newdata2[m+12]=0x00;
 				m++;
-				newdata2[m+12]=System.Convert.ToByte((n/255).ToString("X2"),16);
+				newdata2[m+12]=(byte)(n/255);
 				m++;
 				newdata2[m+12] = outputdata[n];
 				m++;
@@ -494,8 +494,6 @@ namespace UseHIDSample
 	    listBox4.Items.Add(@writedata);
 	    try
 	    {	 
-		DateTime time = new DateTime();
-		time = DateTime.Now;			
 		FileStream fs = System.IO.File.Open(@".\Darth_HeadIO_test_log.txt", System.IO.FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 		StreamWriter m_streamWriter = new StreamWriter(fs);			
 		m_streamWriter.WriteLine(@writedata);
@@ -511,10 +509,8 @@ namespace UseHIDSample
 	    for (int k = 0; k < data.Count; k++) 
             {		
 		NumberOfBytesWritten = 0;
-		string s = String.Empty;	    
 		string[] writechar = new string[OpenCapabilities.OutputReportByteLength-1]; // Hidden Report ID
 		byte[] package = new byte[OpenCapabilities.OutputReportByteLength];
-		char[] charr = {' '};		
 		for (int j = 0; j < OpenCapabilities.OutputReportByteLength-1;j++ ) 
 		{
 		    writechar[j] = data[k].ToString().Substring(j*(2), 2);		    		   		    
@@ -535,8 +531,6 @@ namespace UseHIDSample
 		listBox4.Items.Add(@writedata1);	    
 		try
 		{			    
-		    DateTime time = new DateTime();
-		    time = DateTime.Now;			
 		    FileStream fs = System.IO.File.Open(@".\Darth_HeadIO_test_log.txt", System.IO.FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 		    StreamWriter m_streamWriter = new StreamWriter(fs);			
 		    m_streamWriter.WriteLine(@writedata1);
@@ -576,8 +570,6 @@ namespace UseHIDSample
 	    listBox4.Items.Add(@writedata2);	    
 	    try
 	    {	 
-		DateTime time = new DateTime();
-		time = DateTime.Now;			
 		FileStream fs = System.IO.File.Open(@".\Darth_HeadIO_test_log.txt", System.IO.FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 		StreamWriter m_streamWriter = new StreamWriter(fs);			
 		m_streamWriter.WriteLine(@writedata2);
@@ -615,7 +607,7 @@ namespace UseHIDSample
 		MessageBox.Show("Please use signed file.");
 		return;
 	    }
-	    string FlagStatus = System.Convert.ToString(System.Convert.ToInt32(OpenData[12].ToString("X2"), 16) & 0x0F, 2).PadLeft(4, '0');
+	    string FlagStatus = System.Convert.ToString(OpenData[12] & 0x0F, 2).PadLeft(4, '0');
 	    string wedgestatus = OpenData[14].ToString("X2");
 	    Track1_Enable_CheckBox.Checked=false;
 	    Track2_Enable_CheckBox.Checked=false;
@@ -661,7 +653,7 @@ namespace UseHIDSample
 	    TempByteForEnd=new byte[36];
 	    for (int j=15;j<51;j++)
 	    {			
-		TempByteForEnd[j-15]= System.Convert.ToByte("0x"+OpenData[j].ToString("X2"),16);		
+		TempByteForEnd[j-15]= OpenData[j];		
 	    }
 	    OpenTemp = System.Text.Encoding.Default.GetString(TempByteForEnd);
 	    Track1_Header_TextBox2.Text=OpenTemp;	    
@@ -673,7 +665,7 @@ namespace UseHIDSample
 	    {
 		if(OpenData[j].ToString("X2")!="0D")
 		{
-		    TempByteForEnd[j-51]=System.Convert.ToByte("0x"+OpenData[j].ToString("X2"),16);
+		    TempByteForEnd[j-51]=OpenData[j];
 		    footertempint++;
 		}	 
 		else if(OpenData[j].ToString("X2")=="0D")
@@ -693,7 +685,7 @@ namespace UseHIDSample
 	    TempByteForEnd=new byte[36];		
 	    for (int j=87;j<123;j++)
 	    {			
-		TempByteForEnd[j-87]= System.Convert.ToByte("0x"+OpenData[j].ToString("X2"),16);		
+		TempByteForEnd[j-87]= OpenData[j];		
 	    }
 	    OpenTemp = System.Text.Encoding.Default.GetString(TempByteForEnd);
 	    Track2_Header_TextBox2.Text=OpenTemp;	    
@@ -705,7 +697,7 @@ namespace UseHIDSample
 	    {
 		if(OpenData[j].ToString("X2")!="0D")
 		{
-		    TempByteForEnd[j-123]=System.Convert.ToByte("0x"+OpenData[j].ToString("X2"),16);
+		    TempByteForEnd[j-123]=OpenData[j];
 		    footertempint++;
 		}	 
 		else if(OpenData[j].ToString("X2")=="0D")
@@ -725,7 +717,7 @@ namespace UseHIDSample
 	    TempByteForEnd=new byte[36];		
 	    for (int j=159;j<195;j++)
 	    {			
-		TempByteForEnd[j-159]= System.Convert.ToByte("0x"+OpenData[j].ToString("X2"),16);		
+		TempByteForEnd[j-159]= OpenData[j];		
 	    }
 	    OpenTemp = System.Text.Encoding.Default.GetString(TempByteForEnd);
 	    Track3_Header_TextBox2.Text=OpenTemp;	    
@@ -737,7 +729,7 @@ namespace UseHIDSample
 	    {
 		if(OpenData[j].ToString("X2")!="0D")
 		{
-		    TempByteForEnd[j-195]=System.Convert.ToByte("0x"+OpenData[j].ToString("X2"),16);
+		    TempByteForEnd[j-195]=OpenData[j];
 		    footertempint++;
 		}	 
 		else if(OpenData[j].ToString("X2")=="0D")

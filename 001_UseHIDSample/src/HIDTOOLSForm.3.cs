@@ -19,50 +19,50 @@ namespace UseHIDSample
             Content[0] = Convert.ToByte(trackdisable.ToString(), 16);
 
             if (Language_ComboBox.SelectedIndex == 0)
-                Content[1] = (byte)0x00;
+                Content[1] = 0x00;
             else if (Language_ComboBox.SelectedIndex == 1)
-                Content[1] = (byte)0x01;
+                Content[1] = 0x01;
             else if (Language_ComboBox.SelectedIndex == 2)
-                Content[1] = (byte)0x02;
+                Content[1] = 0x02;
             else if (Language_ComboBox.SelectedIndex == 3)
-                Content[1] = (byte)0x03;
+                Content[1] = 0x03;
             else if (Language_ComboBox.SelectedIndex == 4)
-                Content[1] = (byte)0x04;
+                Content[1] = 0x04;
             else if (Language_ComboBox.SelectedIndex == 5)
-                Content[1] = (byte)0x05;
+                Content[1] = 0x05;
             else if (Language_ComboBox.SelectedIndex == 6)
-                Content[1] = (byte)0x06;
+                Content[1] = 0x06;
             else if (Language_ComboBox.SelectedIndex == 7)
-                Content[1] = (byte)0x07;
+                Content[1] = 0x07;
             else if (Language_ComboBox.SelectedIndex == 8)
-                Content[1] = (byte)0x08;
+                Content[1] = 0x08;
             else if (Language_ComboBox.SelectedIndex == 9)
-                Content[1] = (byte)0x09;
+                Content[1] = 0x09;
 
             else if (Language_ComboBox.SelectedIndex == 10)
-                Content[1] = (byte)0x0A;
+                Content[1] = 0x0A;
             else if (Language_ComboBox.SelectedIndex == 11)
-                Content[1] = (byte)0x0B;
+                Content[1] = 0x0B;
             else if (Language_ComboBox.SelectedIndex == 12)
-                Content[1] = (byte)0x0C;
+                Content[1] = 0x0C;
             else
-                Content[1] = (byte)0x00;
+                Content[1] = 0x00;
 
             if (WedgeModeEnable_RadioButton.Checked == true)
-                Content[2] = (byte)0x00;
+                Content[2] = 0x00;
             else if (WedgeModeDisable_RadioButton.Checked == true)
-                Content[2] = (byte)0x01;
+                Content[2] = 0x01;
             else
-                Content[2] = (byte)0x00;
+                Content[2] = 0x00;
 
 
             for (int i = 0; i < 36; i++)
-                Content[i + 3] = (byte)0x00;
+                Content[i + 3] = 0x00;
             char[] t1h = Track1_Header_TextBox2.Text.ToCharArray();
             for (int i = 0; i < t1h.Length; i++)
                 Content[i + 3] = (byte)t1h[i];
             for (int i = 0; i < 36; i++)
-                Content[i + 39] = (byte)0x00;
+                Content[i + 39] = 0x00;
             int TheIndex = Track1_Trailer_TextBox2.Text.IndexOf("(Enter)");
             if (TheIndex == -1)
                 TheIndex = Track1_Trailer_TextBox2.Text.Length;
@@ -72,15 +72,15 @@ namespace UseHIDSample
 
             
             if( Track1_Trailer_TextBox2.Text.IndexOf("(Enter)") != -1 )
-                Content[t1t.Length + 39] = (byte)0x0d;
+                Content[t1t.Length + 39] = 0x0d;
 
             for (int i = 0; i < 36; i++)
-                Content[i + 85] = (byte)0x00;
+                Content[i + 85] = 0x00;
             char[] t2h = Track2_Header_TextBox2.Text.ToCharArray();
             for (int i = 0; i < t2h.Length; i++)
                 Content[i + 75] = (byte)t2h[i];
             for (int i = 0; i < 36; i++)
-                Content[i + 111] = (byte)0x00;
+                Content[i + 111] = 0x00;
             TheIndex = Track2_Trailer_TextBox2.Text.IndexOf("(Enter)");
             if (TheIndex == -1)
                 TheIndex = Track2_Trailer_TextBox2.Text.Length;
@@ -89,15 +89,15 @@ namespace UseHIDSample
                 Content[i + 111] = (byte)t2t[i];
             
             if (Track2_Trailer_TextBox2.Text.IndexOf("(Enter)") != -1)
-                Content[t2t.Length + 111] = (byte)0x0d;
+                Content[t2t.Length + 111] = 0x0d;
 
             for (int i = 0; i < 36; i++)
-                Content[i + 147] = (byte)0x00;
+                Content[i + 147] = 0x00;
             char[] t3h = Track3_Header_TextBox2.Text.ToCharArray();
             for (int i = 0; i < t3h.Length; i++)
                 Content[i + 147] = (byte)t3h[i];
             for (int i = 0; i < 36; i++)
-                Content[i + 183] = (byte)0x00;
+                Content[i + 183] = 0x00;
             TheIndex = Track3_Trailer_TextBox2.Text.IndexOf("(Enter)");
             if (TheIndex == -1)
                 TheIndex = Track3_Trailer_TextBox2.Text.Length;
@@ -106,10 +106,10 @@ namespace UseHIDSample
                 Content[i + 183] = (byte)t3t[i];
             
             if (Track3_Trailer_TextBox2.Text.IndexOf("(Enter)") != -1)
-                Content[t3t.Length + 183] = (byte)0x0d;
+                Content[t3t.Length + 183] = 0x0d;
 
             for (int i = 0; i < 795; i++)
-                Content[i + 219] = (byte)0x00;
+                Content[i + 219] = 0x00;
 
             for (int i = 0; i < Content.Length; i++)
             {
@@ -172,14 +172,14 @@ namespace UseHIDSample
                 TempSignedData[1] = pid2;
                 TempSignedData[2] = pid3;
                 TempSignedData[3] = pid4;
-                TempSignedData[4] = (byte)0x30;
-                TempSignedData[5] = (byte)0x30;
-                TempSignedData[6] = (byte)0x30;
-                TempSignedData[7] = (byte)0x30;
+                TempSignedData[4] = 0x30;
+                TempSignedData[5] = 0x30;
+                TempSignedData[6] = 0x30;
+                TempSignedData[7] = 0x30;
                 TempSignedData[8] = 0xff;
                 TempSignedData[9] = 0x10;
-                TempSignedData[10] = (byte)0x00;
-                TempSignedData[11] = (byte)0x00;
+                TempSignedData[10] = 0x00;
+                TempSignedData[11] = 0x00;
                 TempSignedData[TempSignedData.Length - 3] = filenum;
                 TempSignedData[TempSignedData.Length - 2] = checksum1;
                 TempSignedData[TempSignedData.Length - 1] = checksum2;
@@ -202,7 +202,7 @@ namespace UseHIDSample
                             tempcnt++;
                             TempSignedData[tempcnt + 12] = 0x00;
                             tempcnt++;
-                            TempSignedData[tempcnt + 12] = Convert.ToByte((k / 255).ToString("X2"), 16);
+                            TempSignedData[tempcnt + 12] = (byte)(k / 255);
                             tempcnt++;
                             TempSignedData[tempcnt + 12] = Content[k];
                             tempcnt++;
@@ -222,21 +222,19 @@ namespace UseHIDSample
             {
                 if (number != 0)
                 {
-                    #region
-                    #region
                     byte[] TempSignedData = new byte[((Content.Length / 255) * 259) + 8 + number + 3];
                     TempSignedData[0] = pid1;
                     TempSignedData[1] = pid2;
                     TempSignedData[2] = pid3;
                     TempSignedData[3] = pid4;
-                    TempSignedData[4] = (byte)0X30;
-                    TempSignedData[5] = (byte)0x30;
-                    TempSignedData[6] = (byte)0x30;
-                    TempSignedData[7] = (byte)0x30;
+                    TempSignedData[4] = 0X30;
+                    TempSignedData[5] = 0x30;
+                    TempSignedData[6] = 0x30;
+                    TempSignedData[7] = 0x30;
                     TempSignedData[8] = 0xff;
                     TempSignedData[9] = 0x10;
-                    TempSignedData[10] = (byte)0x00;
-                    TempSignedData[11] = (byte)0x00;
+                    TempSignedData[10] = 0x00;
+                    TempSignedData[11] = 0x00;
                     TempSignedData[TempSignedData.Length - 3] = filenum;
                     TempSignedData[TempSignedData.Length - 2] = checksum1;
                     TempSignedData[TempSignedData.Length - 1] = checksum2;
@@ -255,7 +253,7 @@ namespace UseHIDSample
                             {
                                 if ((k + 1) / 255 == Content.Length / 255)
                                 {
-                                    TempSignedData[tempcnt + 12] = Convert.ToByte((number - 4).ToString("X2"), 16);
+                                    TempSignedData[tempcnt + 12] = (byte)(number - 4);
                                     tempcnt++;
                                 }
                                 else
@@ -268,7 +266,7 @@ namespace UseHIDSample
                                 tempcnt++;
                                 TempSignedData[tempcnt + 12] = 0x00;
                                 tempcnt++;
-                                TempSignedData[tempcnt + 12] = Convert.ToByte((k / 255).ToString("X2"), 16);
+                                TempSignedData[tempcnt + 12] = (byte)(k / 255);
                                 tempcnt++;
                                 TempSignedData[tempcnt + 12] = Content[k];
                                 tempcnt++;
@@ -281,9 +279,7 @@ namespace UseHIDSample
                         }
                     }
                     SignedData = TempSignedData;
-                    #endregion
                 }
-                #endregion
             }
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -328,7 +324,6 @@ namespace UseHIDSample
             string solotime = String.Empty;
             byte[] bReport = new byte[OpenCapabilities.OutputReportByteLength];
             char[] charSeparators = new char[] { ' ' };
-            char[] result9 = new char[20];
             byte[] TheFeature = new byte[4];
             int number = TheFeature.Length + 5;
             string[] result10 = new string[number];
@@ -372,7 +367,6 @@ namespace UseHIDSample
             string solotime = String.Empty;
             byte[] bReport = new byte[OpenCapabilities.OutputReportByteLength];
             char[] charSeparators = new char[] { ' ' };
-            char[] result9 = new char[20];
             byte[] TheFeature = new byte[4];
             int number = TheFeature.Length + 5;
             string[] result10 = new string[number];

@@ -115,8 +115,8 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 				var fwversion4 = Convert.ToByte(label5.Text.Substring(3, 1), 16);
 				fwversion1 = (byte)(fwversion1|0x30);
 				fwversion2 = (byte)(fwversion2|0x30);
-				if(fwversion3 <= 0x09) {fwversion3 = (byte)(fwversion3);} else { fwversion3 = (byte)(fwversion3 + 7); }
-				if(fwversion4 <= 0x09) {fwversion4 = (byte)(fwversion4);} else { fwversion4 = (byte)(fwversion4 + 7); }
+				if(fwversion3 > 0x09) { fwversion3 = (byte)(fwversion3 + 7); }
+				if(fwversion4 > 0x09) { fwversion4 = (byte)(fwversion4 + 7); }
 				fwversion3 = (byte)(fwversion3+0x30);
 				fwversion4 = (byte)(fwversion4+0x30);
 
@@ -164,7 +164,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 								j++;
 								buffers[j+12] = 0x00;
 								j++;
-								buffers[j+12] = Convert.ToByte((i/255).ToString("X2"), 16);
+								buffers[j+12] = (byte)(i/255);
 								j++;
 
 								buffers[j+12] = data1[i];
@@ -217,7 +217,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 							{
 								if((i+1)/255 == (data1.Length / 255))
 								{
-									buffers[j+12] = Convert.ToByte((datalast-4).ToString("X2"), 16);
+									buffers[j+12] = (byte)(datalast-4);
 									j++;
 								}
 								else
@@ -229,7 +229,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 								j++;
 								buffers[j+12] = 0x00;
 								j++;
-								buffers[j+12] = Convert.ToByte((i/255).ToString("X2"), 16);
+								buffers[j+12] = (byte)(i/255);
 								j++;
 
 								buffers[j+12] = data1[i];
@@ -377,8 +377,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					firstdata[1] = 0;
 					firstdata[2] = 1;
 					firstdata[3] = 1;
-					bool success = new bool();
-					success = UseHID.WriteFile(OpenHIDHandle, firstdata, OpenCapabilities.OutputReportByteLength, out firstBytesWritten, IntPtr.Zero);
+					bool success = UseHID.WriteFile(OpenHIDHandle, firstdata, OpenCapabilities.OutputReportByteLength, out firstBytesWritten, IntPtr.Zero);
 					if (success == false) { data = new ArrayList(); return; }
 
 					string commandstringtest = "";
@@ -394,10 +393,8 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					{
 						bool     success2;
 						uint     NumberOfBytesWritten = 0;
-						string   commandstring = string.Empty;
 						string[] commandstringarraydata = new string[OpenCapabilities.OutputReportByteLength-1];
 						byte[]   commandstringarray = new byte[OpenCapabilities.OutputReportByteLength];
-						char[]   delimiterChars = { ' ' };
 
 						for (int j=0; j<(OpenCapabilities.OutputReportByteLength-1); j++)
 						{
@@ -424,9 +421,6 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 						listBox4.Items.Add(logstring);
 						try
 						{
-							DateTime timenow = new DateTime();
-							timenow = System.DateTime.Now;
-
 							FileStream fsLog = File.Open(@".\Darth_HeadIO_test_log.txt",FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 							StreamWriter swLog = new StreamWriter(fsLog);
 							swLog.WriteLine(logstring);
@@ -470,9 +464,6 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 
 					try
 					{
-						DateTime timenow = new DateTime();
-						timenow = System.DateTime.Now;
-
 						FileStream fsLog = File.Open(@".\Darth_HeadIO_test_log.txt",FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 						StreamWriter swLog = new StreamWriter(fsLog);
 						swLog.WriteLine(commandstringtest1);

@@ -18,7 +18,6 @@ namespace UseHIDSample
             String ReportText = String.Empty;
             byte[] outputBuffer = new byte[OpenCapabilities.OutputReportByteLength];
             char[] Delimiters = { ' ' };
-            char[] Delimiters2 = new char[20]; //clear 20 bytes
             byte[] ReadHTBuffer = new byte[4];
             int OutputBufferLen = ReadHTBuffer.Length + 5;
             String[] arrayOfReadHT = new String[OutputBufferLen];
@@ -53,7 +52,7 @@ namespace UseHIDSample
             }
          
         
-        }//ReadHeaderAndTrailer End..       
+        }
         private bool CheckFilenameExtension(string extension)
         {
             char[] temp = extension.ToCharArray();
@@ -107,7 +106,7 @@ namespace UseHIDSample
             Track1_Enable_CheckBox.Checked = false;
             Track2_Enable_CheckBox.Checked = false;
             Track3_Enable_CheckBox.Checked = false;
-            string FlagStatus = Convert.ToString(Convert.ToInt32(OpenData[12].ToString("X2"), 16) & 0x0F, 2).PadLeft(4,'0');
+            string FlagStatus = Convert.ToString(OpenData[12] & 0x0F, 2).PadLeft(4,'0');
             if (FlagStatus.Substring(3, 1) == "0") //MSR Decode Track1?Disable/Enable
             {
                 Track1_Enable_CheckBox.Checked = true;
@@ -192,10 +191,9 @@ namespace UseHIDSample
             //header first track
             String HRData = "";
             byte[] HR= new byte[36];
-            HR = new byte[36];
             for (int i = 15; i < 51; i++)
             {
-                HR[i - 15] = Convert.ToByte("0x"+OpenData[i].ToString("X2"),16);
+                HR[i - 15] = OpenData[i];
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
             String SpacedText = String.Empty;
@@ -225,7 +223,7 @@ namespace UseHIDSample
             HR = new byte[36];
             for (int i = 51; i < 87; i++)
             {
-                HR[i - 51] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
+                HR[i - 51] = OpenData[i];
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
             SpacedText = String.Empty;
@@ -255,7 +253,7 @@ namespace UseHIDSample
             HR = new byte[36];
             for (int i = 87; i < 123; i++)
             {
-                HR[i - 87] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
+                HR[i - 87] = OpenData[i];
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
             SpacedText = String.Empty;
@@ -285,7 +283,7 @@ namespace UseHIDSample
             HR = new byte[36];
             for (int i = 123; i < 159; i++)
             {
-                HR[i - 123] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
+                HR[i - 123] = OpenData[i];
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
             SpacedText = String.Empty;
@@ -315,7 +313,7 @@ namespace UseHIDSample
             HR = new byte[36];
             for (int i = 159; i < 195; i++)
             {
-                HR[i - 159] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
+                HR[i - 159] = OpenData[i];
             }
             HRData = System.Text.Encoding.Default.GetString(HR);
             SpacedText = String.Empty;
@@ -345,7 +343,7 @@ namespace UseHIDSample
             HR = new byte[36];
             for (int i = 195; i < 231; i++)
             {
-                HR[i - 195] = Convert.ToByte("0x" + OpenData[i].ToString("X2"), 16);
+                HR[i - 195] = OpenData[i];
             }
 
             if (OpenData[231].ToString("X2") == "00")
@@ -495,6 +493,6 @@ namespace UseHIDSample
             label229.Text = "loaded as:" + pathsplit[pathsplit.Length - 1];
 
             
-        } //OpenConfig End
+        }
     }
 }

@@ -108,8 +108,7 @@ namespace UseHIDSample
             }
 
             //Track 1
-            char[] Track1_Header_ByteArray = new char[36];
-            Track1_Header_ByteArray = Track1_Header_TextBox2.Text.ToCharArray();
+            char[] Track1_Header_ByteArray = Track1_Header_TextBox2.Text.ToCharArray();
             for (int i = 0; i < Track1_Header_ByteArray.Length; i++)
             {
                 // 0x0003 - 0x0026
@@ -129,8 +128,7 @@ namespace UseHIDSample
                 Track1_Trailer_Terminator_char_count = Track1_Trailer_TextBox2.Text.Length;
             }
 
-            char[] Track1_Trailer_ByteArray = new char[Track1_Trailer_Terminator_char_count];
-            Track1_Trailer_ByteArray = Track1_Trailer_TextBox2.Text.ToCharArray(0, Track1_Trailer_Terminator_char_count);
+            char[] Track1_Trailer_ByteArray = Track1_Trailer_TextBox2.Text.ToCharArray(0, Track1_Trailer_Terminator_char_count);
             for (int i = 0; i < Track1_Trailer_ByteArray.Length; i++)
             {
                 // 0x0027 - 0x004A
@@ -150,8 +148,7 @@ namespace UseHIDSample
             }
 
             //Track 2
-            char[] Track2_Header_ByteArray = new char[36];
-            Track2_Header_ByteArray = Track2_Header_TextBox2.Text.ToCharArray();
+            char[] Track2_Header_ByteArray = Track2_Header_TextBox2.Text.ToCharArray();
             for (int i = 0; i < Track2_Header_ByteArray.Length; i++)
             {
                 // 0x004B - 0x006E (Track2_Header_ByteArray)
@@ -172,8 +169,7 @@ namespace UseHIDSample
                 Track2_Trailer_Terminator_char_count = Track2_Trailer_TextBox2.Text.Length;
             }
 
-            char[] Track2_Trailer_ByteArray = new char[Track2_Trailer_Terminator_char_count];
-            Track2_Trailer_ByteArray = Track2_Trailer_TextBox2.Text.ToCharArray(0, Track2_Trailer_Terminator_char_count);
+            char[] Track2_Trailer_ByteArray = Track2_Trailer_TextBox2.Text.ToCharArray(0, Track2_Trailer_Terminator_char_count);
             for (int i = 0; i < Track2_Trailer_ByteArray.Length; i++)
             {
                 // 0x006F - 0x0092
@@ -193,8 +189,7 @@ namespace UseHIDSample
             }
 
             //Track 3
-            char[] Track3_Header_ByteArray = new char[36];
-            Track3_Header_ByteArray = Track3_Header_TextBox2.Text.ToCharArray();
+            char[] Track3_Header_ByteArray = Track3_Header_TextBox2.Text.ToCharArray();
             for (int i = 0; i < Track3_Header_ByteArray.Length; i++)
             {
                 // 0x0093 - 0x00B6 (Track3_Header_ByteArray)
@@ -215,8 +210,7 @@ namespace UseHIDSample
                 Track3_Trailer_Terminator_char_count = Track3_Trailer_TextBox2.Text.Length;
             }
 
-            char[] Track3_Trailer_ByteArray = new char[Track3_Trailer_Terminator_char_count];
-            Track3_Trailer_ByteArray = Track3_Trailer_TextBox2.Text.ToCharArray(0, Track3_Trailer_Terminator_char_count);
+            char[] Track3_Trailer_ByteArray = Track3_Trailer_TextBox2.Text.ToCharArray(0, Track3_Trailer_Terminator_char_count);
             for (int i = 0; i < Track3_Trailer_ByteArray.Length; i++)
             {
                 // 0x00B7 - 0x00DA
@@ -308,8 +302,7 @@ namespace UseHIDSample
                     Track1_Replace_ASCII_TextBox[i].Text = " ";
                 }
 
-                char[] Track1_Replace_ASCII_ByteArray = new char[1];
-                Track1_Replace_ASCII_ByteArray = Track1_Replace_ASCII_TextBox[i].Text.ToCharArray();
+                char[] Track1_Replace_ASCII_ByteArray = Track1_Replace_ASCII_TextBox[i].Text.ToCharArray();
 
                 // 0x00DC - 0x011B (Track1_Replace_ASCII)
                 data[0x00DC + i] = (byte)Track1_Replace_ASCII_ByteArray[0];
@@ -326,8 +319,7 @@ namespace UseHIDSample
                     Track2_Replace_ASCII_TextBox[i].Text = " ";
                 }
 
-                char[] Track2_Replace_ASCII_ByteArray = new char[1];
-                Track2_Replace_ASCII_ByteArray = Track2_Replace_ASCII_TextBox[i].Text.ToCharArray();
+                char[] Track2_Replace_ASCII_ByteArray = Track2_Replace_ASCII_TextBox[i].Text.ToCharArray();
 
                 // 0x011C - 0x012B (Track2_Replace_ASCII)
                 data[0x011C + i] = (byte)Track2_Replace_ASCII_ByteArray[0];
@@ -352,8 +344,7 @@ namespace UseHIDSample
                     Track3_Replace_ASCII_TextBox[i].Text = " ";
                 }
 
-                char[] Track3_Replace_ASCII_ByteArray = new char[1];
-                Track3_Replace_ASCII_ByteArray = Track3_Replace_ASCII_TextBox[i].Text.ToCharArray();
+                char[] Track3_Replace_ASCII_ByteArray = Track3_Replace_ASCII_TextBox[i].Text.ToCharArray();
 
                 // 0x012C - 0x016B (Track3_Replace_ASCII)
                 data[0x012C + i] = (byte)Track3_Replace_ASCII_ByteArray[0];
@@ -388,8 +379,8 @@ namespace UseHIDSample
                 fwversion4 += 0x7;
             }
 
-            fwversion3 += (byte)0x30;
-            fwversion4 += (byte)0x30;
+            fwversion3 += 0x30;
+            fwversion4 += 0x30;
 
             Byte filenum = 0x00;
 
@@ -433,14 +424,14 @@ namespace UseHIDSample
                     signeddata[0x0001] = pid2;
                     signeddata[0x0002] = pid3;
                     signeddata[0x0003] = pid4;
-                    signeddata[0x0004] = (byte)0x30;
-                    signeddata[0x0005] = (byte)0x30;
-                    signeddata[0x0006] = (byte)0x30;
-                    signeddata[0x0007] = (byte)0x30;
-                    signeddata[0x0008] = (byte)0xFF;
-                    signeddata[0x0009] = (byte)0x10;
-                    signeddata[0x000A] = (byte)0x00;
-                    signeddata[0x000B] = (byte)0x00;
+                    signeddata[0x0004] = 0x30;
+                    signeddata[0x0005] = 0x30;
+                    signeddata[0x0006] = 0x30;
+                    signeddata[0x0007] = 0x30;
+                    signeddata[0x0008] = 0xFF;
+                    signeddata[0x0009] = 0x10;
+                    signeddata[0x000A] = 0x00;
+                    signeddata[0x000B] = 0x00;
                     signeddata[signeddata.Length - 3] = filenum;
                     signeddata[signeddata.Length - 2] = checksum1;
                     signeddata[signeddata.Length - 1] = checksum2;
@@ -465,7 +456,7 @@ namespace UseHIDSample
                                     i2++;
                                     signeddata[i2 + 0x000C] = 0x00;
                                     i2++;
-                                    signeddata[i2 + 0x000C] = Convert.ToByte((i / 0xFF).ToString("X2"), 16);
+                                    signeddata[i2 + 0x000C] = (byte)(i / 0xFF);
                                     i2++;
                                     signeddata[i2 + 0x000C] = data[i];
                                     i2++;
@@ -491,14 +482,14 @@ namespace UseHIDSample
                     signeddata[0x0001] = pid2;
                     signeddata[0x0002] = pid3;
                     signeddata[0x0003] = pid4;
-                    signeddata[0x0004] = (byte)0x30;
-                    signeddata[0x0005] = (byte)0x30;
-                    signeddata[0x0006] = (byte)0x30;
-                    signeddata[0x0007] = (byte)0x30;
-                    signeddata[0x0008] = (byte)0xFF;
-                    signeddata[0x0009] = (byte)0x10;
-                    signeddata[0x000A] = (byte)0x00;
-                    signeddata[0x000B] = (byte)0x00;
+                    signeddata[0x0004] = 0x30;
+                    signeddata[0x0005] = 0x30;
+                    signeddata[0x0006] = 0x30;
+                    signeddata[0x0007] = 0x30;
+                    signeddata[0x0008] = 0xFF;
+                    signeddata[0x0009] = 0x10;
+                    signeddata[0x000A] = 0x00;
+                    signeddata[0x000B] = 0x00;
                     signeddata[signeddata.Length - 3] = filenum;
                     signeddata[signeddata.Length - 2] = checksum1;
                     signeddata[signeddata.Length - 1] = checksum2;
@@ -519,7 +510,7 @@ namespace UseHIDSample
                                 {
                                     if (((i + 1) / 0xFF) == (data.Length / 0xFF))
                                     {
-                                        signeddata[i2 + 0x000C] = Convert.ToByte((countrowmod - 4).ToString("X2"), 16);
+                                        signeddata[i2 + 0x000C] = (byte)(countrowmod - 4);
                                     }
                                     else
                                     {
@@ -530,7 +521,7 @@ namespace UseHIDSample
                                     i2++;
                                     signeddata[i2 + 0x000C] = 0x00;
                                     i2++;
-                                    signeddata[i2 + 0x000C] = Convert.ToByte((i / 0xFF).ToString("X2"), 16);
+                                    signeddata[i2 + 0x000C] = (byte)(i / 0xFF);
                                     i2++;
                                     signeddata[i2 + 0x000C] = data[i];
                                     i2++;
@@ -609,7 +600,6 @@ namespace UseHIDSample
 
             Byte[] OutputReportBuffer_ReadTrackTranslation = new Byte[OpenCapabilities.OutputReportByteLength];
             char[] Delimiters = new char[1] { ' ' };
-            char[] ttteeechar2 = new char[20];
 
             Byte[] ReadTTBuffer = new Byte[4];
             int OutputBufferLen = ReadTTBuffer.Length + 5;

@@ -5,11 +5,6 @@ using System.Runtime.InteropServices;
 using System.Threading;       // Sleep 
 
 
-using Microsoft.Win32.SafeHandles;    // share memory
-using System.Diagnostics;             // FindWindow
-using System.IO.MemoryMappedFiles;    // memory-mapped file
-using System.Runtime.InteropServices ;
-using System.Reflection;              // for DLL.Reflect
 
 
 namespace UseHIDSample
@@ -227,8 +222,6 @@ namespace UseHIDSample
 
         private void Track1_Header_TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyvalue = (int)e.KeyChar;
-
             int total_length = 0 ;
             String[] token ;
 
@@ -345,8 +338,6 @@ namespace UseHIDSample
 
         private void Track1_Trailer_TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyvalue = (int)e.KeyChar;
-
             int total_length = 0 ;
             String[] token ;
             token = Track1_Trailer_TextBox2.Text.Split('/') ; // proper-token with '/' delimiter
@@ -385,8 +376,6 @@ namespace UseHIDSample
         //
         private void Track2_Header_TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyvalue = (int)e.KeyChar;
-
             int total_length = 0 ;
             String[] token ;
             token = Track2_Header_TextBox2.Text.Split('/') ; // proper-token with '/' delimiter
@@ -421,8 +410,6 @@ namespace UseHIDSample
         }
         private void Track2_Trailer_TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyvalue = (int)e.KeyChar;
-
             int total_length = 0 ;
             String[] token ;
             token = Track2_Trailer_TextBox2.Text.Split('/') ; // proper-token with '/' delimiter
@@ -464,8 +451,6 @@ namespace UseHIDSample
         //
         private void Track3_Header_TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyvalue = (int)e.KeyChar;
-
             int total_length = 0 ;
             String[] token ;
             token = Track3_Header_TextBox2.Text.Split('/') ; // proper-token with '/' delimiter
@@ -501,8 +486,6 @@ namespace UseHIDSample
 
         private void Track3_Trailer_TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyvalue = (int)e.KeyChar;
-
             int total_length = 0 ;
             String[] token ;
             token = Track3_Trailer_TextBox2.Text.Split('/') ; // proper-token with '/' delimiter

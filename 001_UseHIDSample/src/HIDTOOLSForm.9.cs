@@ -40,7 +40,7 @@ namespace UseHIDSample
             Track2_Enable_CheckBox.Checked = false;
             Track3_Enable_CheckBox.Checked = false;
 
-            trackhexstr = System.Convert.ToString((Convert.ToInt32(buffer[12].ToString("X2"), 16)), 2).PadLeft(4, '0');
+            trackhexstr = System.Convert.ToString(buffer[12], 2).PadLeft(4, '0');
             if (trackhexstr.Substring(3, 1) == "0") //Track 1 Enable
             {
                 Track1_Enable_CheckBox.Checked = true;
@@ -124,7 +124,7 @@ namespace UseHIDSample
             convbytes = new byte[36];
             for (i = 15; i < 51; i++)
             {
-                convbytes[i-15] = Convert.ToByte("0x" + buffer[i].ToString("X2"), 16);
+                convbytes[i-15] = buffer[i];
             }
             trackstr = System.Text.Encoding.Default.GetString(convbytes);
 
@@ -173,7 +173,7 @@ namespace UseHIDSample
             convbytes = new byte[36];
             for (i = 51; i < 87; i++)
             {
-                convbytes[i - 51] = Convert.ToByte("0x" + buffer[i].ToString("X2"), 16);
+                convbytes[i - 51] = buffer[i];
             }
             trackstr = System.Text.Encoding.Default.GetString(convbytes);
 
@@ -222,7 +222,7 @@ namespace UseHIDSample
             convbytes = new byte[36];
             for (i = 87; i < 123; i++)
             {
-                convbytes[i - 87] = Convert.ToByte("0x" + buffer[i].ToString("X2"), 16);
+                convbytes[i - 87] = buffer[i];
             }
             trackstr = System.Text.Encoding.Default.GetString(convbytes);
 
@@ -269,7 +269,7 @@ namespace UseHIDSample
             convbytes = new byte[36];
             for (i = 123; i < 159; i++)
             {
-                convbytes[i - 123] = Convert.ToByte("0x" + buffer[i].ToString("X2"), 16);
+                convbytes[i - 123] = buffer[i];
             }
             trackstr = System.Text.Encoding.Default.GetString(convbytes);
 
@@ -316,7 +316,7 @@ namespace UseHIDSample
             convbytes = new byte[36];
             for (i = 159; i < 195; i++)
             {
-                convbytes[i - 159] = Convert.ToByte("0x" + buffer[i].ToString("X2"), 16);
+                convbytes[i - 159] = buffer[i];
             }
             trackstr = System.Text.Encoding.Default.GetString(convbytes);
 
@@ -364,7 +364,7 @@ namespace UseHIDSample
             convbytes = new byte[36];
             for (i = 195; i < 231; i++)
             {
-                convbytes[i - 195] = Convert.ToByte("0x" + buffer[i].ToString("X2"), 16);
+                convbytes[i - 195] = buffer[i];
             }
             //Set Hide Bits
             if (buffer[231].ToString("X2") == "00") //Hide Bit 0 + 03

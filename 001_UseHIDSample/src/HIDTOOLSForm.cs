@@ -78,8 +78,7 @@ namespace UseHIDSample
 
                     try
                     {
-                        DateTime NowDateTime = new DateTime();
-                        NowDateTime = DateTime.Now;
+                        DateTime NowDateTime = DateTime.Now;
                         System.IO.FileStream fs1;
 
                         fs1 = System.IO.File.Open(@".\Darth_HeadIO_test_log.txt", System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
@@ -103,7 +102,7 @@ namespace UseHIDSample
                             Track1_Enable_CheckBox.Checked = false;
                             Track2_Enable_CheckBox.Checked = false;
                             Track3_Enable_CheckBox.Checked = false;
-                            string Bt = Convert.ToString(Convert.ToInt32(uwr[i].ToString("X2"), 16) & 0x0F, 2).PadLeft(4, '0');
+                            string Bt = Convert.ToString(uwr[i] & 0x0F, 2).PadLeft(4, '0');
                             if (Bt.Substring(3, 1) == "0")
                                 Track1_Enable_CheckBox.Checked = true;
                             if (Bt.Substring(2, 1) == "0")
@@ -215,7 +214,7 @@ namespace UseHIDSample
                                 {
                                     uwr[j] = 0x00;
                                 }
-                                uwrd2[j - 10] = Convert.ToByte("0x" + uwr[j].ToString("X2"), 16);
+                                uwrd2[j - 10] = uwr[j];
                             }
                             string TSTR = System.Text.Encoding.Default.GetString(uwrd2);
                             Char[] CharResult = System.Text.Encoding.Default.GetChars(uwrd2);
@@ -260,7 +259,7 @@ namespace UseHIDSample
                                 {
                                     uwr[j] = 0x00;
                                 }
-                                uwrd2[j - 46] = Convert.ToByte("0x" + uwr[j].ToString("X2"), 16);
+                                uwrd2[j - 46] = uwr[j];
                             }
                             string TSTR = System.Text.Encoding.Default.GetString(uwrd2);
                             Char[] CharResult = System.Text.Encoding.Default.GetChars(uwrd2);
@@ -305,7 +304,7 @@ namespace UseHIDSample
                                 {
                                     uwr[j] = 0x00;
                                 }
-                                uwrd2[j - 82] = Convert.ToByte("0x" + uwr[j].ToString("X2"), 16);
+                                uwrd2[j - 82] = uwr[j];
                             }
                             string TSTR = System.Text.Encoding.Default.GetString(uwrd2);
                             Char[] CharResult = System.Text.Encoding.Default.GetChars(uwrd2);
@@ -351,7 +350,7 @@ namespace UseHIDSample
                                 {
                                     uwr[j] = 0x00;
                                 }
-                                uwrd2[j - 118] = Convert.ToByte("0x" + uwr[j].ToString("X2"), 16);
+                                uwrd2[j - 118] = uwr[j];
 
                             }
 
@@ -398,7 +397,7 @@ namespace UseHIDSample
                                 {
                                     uwr[j] = 0x00;
                                 }
-                                uwrd2[j - 154] = Convert.ToByte("0x" + uwr[j].ToString("X2"), 16);
+                                uwrd2[j - 154] = uwr[j];
                             }
                             string TSTR = System.Text.Encoding.Default.GetString(uwrd2);
                             Char[] CharResult = System.Text.Encoding.Default.GetChars(uwrd2);
@@ -443,7 +442,7 @@ namespace UseHIDSample
                                 {
                                     uwr[j] = 0x00;
                                 }
-                                uwrd2[j - 190] = Convert.ToByte("0x" + uwr[j].ToString("X2"), 16);
+                                uwrd2[j - 190] = uwr[j];
                             }
                             string TSTR = System.Text.Encoding.Default.GetString(uwrd2);
                             Char[] CharResult = System.Text.Encoding.Default.GetChars(uwrd2);
@@ -566,8 +565,7 @@ namespace UseHIDSample
 
                     try
                     {
-                        DateTime NowDateTime = new DateTime();
-                        NowDateTime = DateTime.Now;
+                        DateTime NowDateTime = DateTime.Now;
                         System.IO.FileStream fs1;
                         fs1 = System.IO.File.Open(@".\Darth_HeadIO_test_log.txt", System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                         System.IO.StreamWriter sw1 = new System.IO.StreamWriter(fs1);

@@ -557,7 +557,7 @@ namespace UseHIDSample
                             i += 1;
                             tempsigneddata[i + 12] = 0x00;
                             i += 1;
-                            tempsigneddata[i + 12] = Convert.ToByte((j / 255).ToString("X2"), 16);
+                            tempsigneddata[i + 12] = (byte)(j / 255);
                             i += 1;
                             tempsigneddata[i + 12] = baconfig[j];
                             i += 1;
@@ -608,7 +608,7 @@ namespace UseHIDSample
                             //len is last row
                             if (((j + 1) / 255) == (baconfig.Length / 255))
                             {
-                                tempsigneddata[i + 12] = Convert.ToByte((countrowmod - 4).ToString("X2"), 16);
+                                tempsigneddata[i + 12] = (byte)(countrowmod - 4);
                                 i += 1;
                             }
                             else
@@ -621,7 +621,7 @@ namespace UseHIDSample
                             i += 1;
                             tempsigneddata[i + 12] = 0x00;
                             i += 1;
-                            tempsigneddata[i + 12] = Convert.ToByte((j / 255).ToString("X2"), 16);
+                            tempsigneddata[i + 12] = (byte)(j / 255);
                             i += 1;
                             tempsigneddata[i + 12] = baconfig[j];
                             i += 1;
@@ -806,10 +806,8 @@ namespace UseHIDSample
             for(i = 0; i < data.Count; i++)
             {
                 UInt32 NumberOfBytesWrittenGo = 0;
-                String test = System.String.Empty;
                 String[] outputreporthex = new String[OpenCapabilities.OutputReportByteLength - 1];
                 byte[] outputreport = new byte[OpenCapabilities.OutputReportByteLength];
-                char[] delimiter = new char[] { ' ' };
                 for (int i4 = 0; i4 < OpenCapabilities.OutputReportByteLength - 1; i4++)
                 {
                     outputreporthex[i4] = data[i].ToString().Substring(i4 * 2, 2);
@@ -843,8 +841,6 @@ namespace UseHIDSample
 
                 try
                 {
-                    DateTime time = new DateTime();
-                    time = DateTime.Now;
                     FileStream log = File.Open(".\\Darth_HeadIO_test_log.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
                     System.IO.StreamWriter writer = new StreamWriter(log);
                     writer.WriteLine(logstring);
@@ -904,8 +900,6 @@ namespace UseHIDSample
 
             try
             {
-                DateTime time = new DateTime();
-                time = DateTime.Now;
                 FileStream log = File.Open(".\\Darth_HeadIO_test_log.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
                 System.IO.StreamWriter writer = new StreamWriter(log);
                 writer.WriteLine(logstring);
