@@ -234,7 +234,7 @@ namespace UseHIDSample
 
             if (total_length < 16) {               // valid char length is below than 16
 
-                if (e.KeyChar == 13) {             // received <Enter> key
+                if (e.KeyChar == cr) {             // received <Enter> key
                     Track1_Header_TextBox2.Text = Track1_Header_TextBox2.Text.ToString() + cr;
                     Track1_Header_TextBox2.SelectionStart = Track1_Header_TextBox2.Text.Length;
                 
@@ -350,7 +350,7 @@ namespace UseHIDSample
 
             if (total_length < 16) {             // valid char length is below than 16
 
-                if (e.KeyChar == 13) {           // received <Enter> key
+                if (e.KeyChar == cr) {           // received <Enter> key
                     Track1_Trailer_TextBox2.Text = Track1_Trailer_TextBox2.Text.ToString() + cr;
                     Track1_Trailer_TextBox2.SelectionStart = Track1_Trailer_TextBox2.Text.Length;
                 
@@ -388,7 +388,7 @@ namespace UseHIDSample
 
             if (total_length < 16) {             // valid char length is below than 16
 
-                if (e.KeyChar == 13) {           // received <Enter> key
+                if (e.KeyChar == cr) {           // received <Enter> key
                     Track2_Header_TextBox2.Text = Track2_Header_TextBox2.Text.ToString() + cr;
                     Track2_Header_TextBox2.SelectionStart = Track2_Header_TextBox2.Text.Length;
                 
@@ -422,7 +422,7 @@ namespace UseHIDSample
 
             if (total_length < 16) {             // valid char length is below than 16
 
-                if (e.KeyChar == 13) {           // received <Enter> key
+                if (e.KeyChar == cr) {           // received <Enter> key
                     Track2_Trailer_TextBox2.Text = Track2_Trailer_TextBox2.Text.ToString() + cr;
                     Track2_Trailer_TextBox2.SelectionStart = Track2_Trailer_TextBox2.Text.Length;
                 
@@ -463,7 +463,7 @@ namespace UseHIDSample
 
             if (total_length < 16) {             // valid char length is below than 16
 
-                if (e.KeyChar == 13) {           // received <Enter> key
+                if (e.KeyChar == cr) {           // received <Enter> key
                     Track3_Header_TextBox2.Text = Track3_Header_TextBox2.Text.ToString() + cr;
                     Track3_Header_TextBox2.SelectionStart = Track3_Header_TextBox2.Text.Length;
                 
@@ -498,7 +498,7 @@ namespace UseHIDSample
 
             if (total_length < 16) {             // valid char length is below than 16
 
-                if (e.KeyChar == 13) {           // received <Enter> key
+                if (e.KeyChar == cr) {           // received <Enter> key
                     Track3_Trailer_TextBox2.Text = Track3_Trailer_TextBox2.Text.ToString() + cr;
                     Track3_Trailer_TextBox2.SelectionStart = Track3_Trailer_TextBox2.Text.Length;
                 
