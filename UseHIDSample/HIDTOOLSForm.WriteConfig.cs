@@ -914,14 +914,4 @@ namespace UseHIDSample
             logstring = "";
         }
     }
-
-    static class Program
-    {
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.Run(new HIDTOOLSForm());
-        }
-    }
 }
