@@ -319,35 +319,35 @@ namespace UseHIDSample
         {
             NeedToReadHeaderAndTrailer_Flag = true;
             ShowCDATAFlag = true;
-            Boolean Success;
-            UInt32 aoBytesSent = 0;
-            string solotime = String.Empty;
-            byte[] bReport = new byte[OpenCapabilities.OutputReportByteLength];
-            char[] charSeparators = new char[] { ' ' };
-            byte[] TheFeature = new byte[4];
-            int number = TheFeature.Length + 5;
-            string[] result10 = new string[number];
-            string zero = "0x00 ";
-            string length = ("0x" + (number - 3).ToString("X2") + " ");
-            string twenty = "0x20 ";
-            string third = "0x00 ";
-            string fourth = "0xFF ";
-            string fifth = "0x10 ";
-            string sixth = "0x00 ";
-            string seventh = "0x00 ";
-            string the10Feature = (zero + length + twenty + third + fourth + fifth + sixth + seventh);
-            result10 = the10Feature.Split(charSeparators, 9, StringSplitOptions.RemoveEmptyEntries);
-            bReport[0] = ReportID;
+            Boolean writeSuccess;
+            UInt32 bytesWritten = 0;
+            string ReportText = String.Empty;
+            byte[] outputBuffer = new byte[OpenCapabilities.OutputReportByteLength];
+            char[] Delimiters = new char[] { ' ' };
+            byte[] ReadHTBuffer = new byte[4];
+            int OutputBufferLen = ReadHTBuffer.Length + 5;
+            string[] arrayOfReadHT = new string[OutputBufferLen];
+            string ReadHTTest1 = "0x00 ";
+            string ReadHTTest2 = ("0x" + (OutputBufferLen - 3).ToString("X2") + " ");
+            string ReadHTTest3 = "0x20 ";
+            string ReadHTTest4 = "0x00 ";
+            string ReadHTTest5 = "0xFF ";
+            string ReadHTTest6 = "0x10 ";
+            string ReadHTTest7 = "0x00 ";
+            string ReadHTTest8 = "0x00 ";
+            string assignArrayOfReadHT = (ReadHTTest1 + ReadHTTest2 + ReadHTTest3 + ReadHTTest4 + ReadHTTest5 + ReadHTTest6 + ReadHTTest7 + ReadHTTest8);
+            arrayOfReadHT = assignArrayOfReadHT.Split(Delimiters, 9, StringSplitOptions.RemoveEmptyEntries);
+            outputBuffer[0] = ReportID;
 
-            for (int i = 1; i < number; i++)
-                bReport[i] = Convert.ToByte(result10[i - 1], 16);
-
-
-            Success = UseHID.WriteFile(OpenHIDHandle, bReport, OpenCapabilities.OutputReportByteLength, out aoBytesSent, IntPtr.Zero);
+            for (int i = 1; i < OutputBufferLen; i++)
+                outputBuffer[i] = Convert.ToByte(arrayOfReadHT[i - 1], 16);
 
 
-            for (int i = 0; i < number; i++)
-                solotime += String.Format(" 0x{0:X2}", bReport[i]);
+            writeSuccess = UseHID.WriteFile(OpenHIDHandle, outputBuffer, OpenCapabilities.OutputReportByteLength, out bytesWritten, IntPtr.Zero);
+
+
+            for (int i = 0; i < OutputBufferLen; i++)
+                ReportText += String.Format(" 0x{0:X2}", outputBuffer[i]);
 
             if (test == false)
             {
@@ -362,35 +362,35 @@ namespace UseHIDSample
         {
             NeedToReadHeaderAndTrailer_Flag = true;
             ShowCDATAFlag = true;
-            Boolean Success;
-            UInt32 aoBytesSent = 0;
-            string solotime = String.Empty;
-            byte[] bReport = new byte[OpenCapabilities.OutputReportByteLength];
-            char[] charSeparators = new char[] { ' ' };
-            byte[] TheFeature = new byte[4];
-            int number = TheFeature.Length + 5;
-            string[] result10 = new string[number];
-            string zero = "0x00 ";
-            string length = ("0x" + (number - 3).ToString("X2") + " ");
-            string twenty = "0x20 ";
-            string third = "0x00 ";
-            string fourth = "0xFF ";
-            string fifth = "0x10 ";
-            string sixth = "0x00 ";
-            string seventh = "0x00 ";
-            string the10Feature = (zero + length + twenty + third + fourth + fifth + sixth + seventh);
-            result10 = the10Feature.Split(charSeparators, 9, StringSplitOptions.RemoveEmptyEntries);
-            bReport[0] = ReportID;
+            Boolean writeSuccess;
+            UInt32 bytesWritten = 0;
+            string ReportText = String.Empty;
+            byte[] outputBuffer = new byte[OpenCapabilities.OutputReportByteLength];
+            char[] Delimiters = new char[] { ' ' };
+            byte[] ReadHTBuffer = new byte[4];
+            int OutputBufferLen = ReadHTBuffer.Length + 5;
+            string[] arrayOfReadHT = new string[OutputBufferLen];
+            string ReadHTTest1 = "0x00 ";
+            string ReadHTTest2 = ("0x" + (OutputBufferLen - 3).ToString("X2") + " ");
+            string ReadHTTest3 = "0x20 ";
+            string ReadHTTest4 = "0x00 ";
+            string ReadHTTest5 = "0xFF ";
+            string ReadHTTest6 = "0x10 ";
+            string ReadHTTest7 = "0x00 ";
+            string ReadHTTest8 = "0x00 ";
+            string assignArrayOfReadHT = (ReadHTTest1 + ReadHTTest2 + ReadHTTest3 + ReadHTTest4 + ReadHTTest5 + ReadHTTest6 + ReadHTTest7 + ReadHTTest8);
+            arrayOfReadHT = assignArrayOfReadHT.Split(Delimiters, 9, StringSplitOptions.RemoveEmptyEntries);
+            outputBuffer[0] = ReportID;
 
-            for (int i = 1; i < number; i++)
-                bReport[i] = Convert.ToByte(result10[i - 1], 16);
-
-
-            Success = UseHID.WriteFile(OpenHIDHandle, bReport, OpenCapabilities.OutputReportByteLength, out aoBytesSent, IntPtr.Zero);
+            for (int i = 1; i < OutputBufferLen; i++)
+                outputBuffer[i] = Convert.ToByte(arrayOfReadHT[i - 1], 16);
 
 
-            for (int i = 0; i < number; i++)
-                solotime += String.Format(" 0x{0:X2}", bReport[i]);
+            writeSuccess = UseHID.WriteFile(OpenHIDHandle, outputBuffer, OpenCapabilities.OutputReportByteLength, out bytesWritten, IntPtr.Zero);
+
+
+            for (int i = 0; i < OutputBufferLen; i++)
+                ReportText += String.Format(" 0x{0:X2}", outputBuffer[i]);
 
             if (test == false)
             {

@@ -17,9 +17,7 @@ namespace UseHIDSample
             int ByteData = 0;
             bool ok;
             byte[] uwr;
-            byte[] uwrd;
             uwr = new byte[OpenCapabilities.FeatureReportByteLength];
-            uwrd = new byte[OpenCapabilities.FeatureReportByteLength];
             myBuffString = "";
             string myReturnBuffString = "";
 
@@ -71,7 +69,7 @@ namespace UseHIDSample
                     ok = HIDFeatureForm.HidD_GetFeature(OpenHIDHandle, uwr, OpenCapabilities.FeatureReportByteLength);
 
                     myReturnBuffString = "";
-                    for (int i = 0; i < uwrd.Length; i++)
+                    for (int i = 0; i < uwr.Length; i++)
                     {
                         myReturnBuffString = myReturnBuffString + string.Format(" 0x{0:X2}", uwr[i]);
                     }
@@ -558,7 +556,7 @@ namespace UseHIDSample
                     ok = HIDFeatureForm.HidD_GetFeature(OpenHIDHandle, uwr, OpenCapabilities.FeatureReportByteLength);
 
                     myReturnBuffString = "";
-                    for (int i = 0; i < uwrd.Length; i++)
+                    for (int i = 0; i < uwr.Length; i++)
                     {
                         myReturnBuffString = myReturnBuffString + string.Format(" 0x{0:X2}", uwr[i]);
                     }

@@ -380,14 +380,14 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					bool success = UseHID.WriteFile(OpenHIDHandle, firstdata, OpenCapabilities.OutputReportByteLength, out firstBytesWritten, IntPtr.Zero);
 					if (success == false) { data = new ArrayList(); return; }
 
-					string commandstringtest = "";
+					string firstlogstring = "";
 					for(int i=0;i<firstdata.Length;i++)
 					{
-						commandstringtest+=firstdata[i].ToString("X2");
+						firstlogstring+=firstdata[i].ToString("X2");
 					}
-					listBox4.Items.Add(commandstringtest);
+					listBox4.Items.Add(firstlogstring);
 
-					commandstringtest="";
+					firstlogstring="";
 					int lastsuccess = 0;
 					for (int i = 0; i < data.Count; i++)
 					{
@@ -455,18 +455,18 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					lastdata[8] = 0;
 					bool success3 = UseHID.WriteFile(OpenHIDHandle, lastdata, OpenCapabilities.OutputReportByteLength, out lastBytesWritten, IntPtr.Zero);
 
-					string commandstringtest1 = "";
+					string lastlogstring = "";
 					for(int i=0;i<lastdata.Length;i++)
 					{
-						commandstringtest1+=lastdata[i].ToString("X2");
+						lastlogstring+=lastdata[i].ToString("X2");
 					}
-					listBox4.Items.Add(commandstringtest1);
+					listBox4.Items.Add(lastlogstring);
 
 					try
 					{
 						FileStream fsLog = File.Open(@".\Darth_HeadIO_test_log.txt",FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 						StreamWriter swLog = new StreamWriter(fsLog);
-						swLog.WriteLine(commandstringtest1);
+						swLog.WriteLine(lastlogstring);
 						swLog.Dispose();
 						fsLog.Dispose();
 					}
@@ -474,7 +474,7 @@ private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, E
 					{
 						MessageBox.Show("Log can not be writed, please run this tool as administrator.");
 					}
-					commandstringtest1="";
+					lastlogstring="";
 				}
 			}
 		}
