@@ -8,7 +8,7 @@ namespace UseHIDSample
 {
 	public partial class HIDTOOLSForm : System.Windows.Forms.Form
 	{
-private void readConfigurationFromDeviceToolStripMenuItem_Click(object sender, EventArgs e)
+private void writeConfigurationToDeviceToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			DialogResult result = System.Windows.Forms.MessageBox.Show("The MSR Configuration will be overwritten!","Warning",MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 			if(result == DialogResult.Yes)
